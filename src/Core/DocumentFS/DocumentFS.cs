@@ -1,0 +1,181 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+
+namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
+{
+    /// <summary>
+    /// Static holder for a single shared tree; each document works inside its own sandbox directory
+    /// named by a Guid under Root.
+    /// </summary>
+    public class DocumentFS
+    {
+        /// <summary>
+        /// The root
+        /// </summary>
+        public static Directory Root = new Directory("/", string.Empty);
+        /// <summary>
+        /// The instance
+        /// </summary>
+        private static DocumentFS instance = new DocumentFS();
+        private DocumentFS()
+        {
+
+        }
+
+        /// <summary>
+        /// Moves the specified source.
+        /// </summary>
+        /// <param name="source">The source.</param>
+        /// <param name="destination">The destination.</param>
+        public static bool Move(string source, string destination)
+        {
+            // Both paths go through ParseFile; a path matching its pattern is a file, any other is
+            // a directory.
+            string s_name, s_directory,
+                   d_name, d_directory;
+            bool s_isFile = ParseFile(source, out s_name, out s_directory),
+                 d_isFile = ParseFile(destination, out d_name, out d_directory);
+
+            if (s_isFile && d_isFile)
+            {
+                Directory s_d = GetDirectory(s_directory);
+                Directory d_d = GetDirectory(d_directory);
+                // The file is looked up before removal so its object can be recreated at the
+                // destination.
+                File tmp_f = s_d.GetFile(source);
+
+                // Only the object moves; a new File is created, so the old File instance is no
+                // longer in the tree.
+                if (s_d.RemoveFile(s_name))
+                    return d_d.CreateFile(d_name, tmp_f.Object) != null;
+                return false;
+            }
+            else if (!s_isFile && !d_isFile)
+            {
+                // ParseFile sets nothing for non-matching paths, so both directory strings are
+                // empty here and lookups resolve from that empty string.
+                string[] s_parts = s_directory.Split('/');
+                string[] d_parts = d_directory.Split('/');
+                Directory s_d = GetDirectory(string.Join("/", s_parts.Take(s_parts.Length - 1)));
+                Directory d_d = GetDirectory(string.Join("/", d_parts.Take(d_parts.Length - 1)));
+
+                // Only an empty directory is created at the destination; the removed directory's
+                // contents are not carried over.
+                if (s_d.RemoveDirectory(s_parts.Last()))
+                    return d_d.CreateDirectory(d_parts.Last()) != null;
+                return false;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Existses the specified path.
+        /// </summary>
+        /// <param name="path">The path.</param>
+        public static bool Exists(string path)
+        {
+            string name, directoy;
+
+            if (ParseFile(path, out name, out directoy))
+            {
+                Directory parent = GetDirectory(directoy);
+                return parent.ExistsFile(name);
+            }
+            else
+            {
+                string[] parts = directoy.Split('/');
+                Directory parent = GetDirectory(string.Join("/", parts.Take(parts.Length - 1)));
+                return parent.ExistsDirectory(parts.Last());
+            }
+        }
+
+        /// <summary>
+        /// Gets the file.
+        /// </summary>
+        /// <param name="path">The path.</param>
+        public static File GetFile(string path)
+        {
+            string name, directory;
+
+            if (ParseFile(path, out name, out directory))
+            {
+                Directory parent = GetDirectory(directory);
+                return parent.GetFile(name);
+            }
+
+            // Returns null, not an exception, for a path not shaped like a file.
+            return null;
+        }
+
+        /// <summary>
+        /// Gets the directory.
+        /// </summary>
+        /// <param name="path">The path.</param>
+        public static Directory GetDirectory(string path)
+        {
+            string name, directory;
+
+            if (!ParseFile(path, out name, out directory))
+            {
+                string[] tmp = directory.Split('/');
+                // Recurses on the parent part of the path.
+                Directory parent = GetDirectory(string.Join("/", tmp.Take(tmp.Length - 1)));
+                return parent.GetDirectory(tmp.Last());
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Creates the sandbox.
+        /// </summary>
+        public static Guid CreateSandbox()
+        {
+            Guid id = Guid.NewGuid();
+            // A new Guid is used so several documents can share the static Root without name
+            // clashes.
+            Root.CreateDirectory(id.ToString());
+            return id;
+        }
+
+        /// <summary>
+        /// Gets the sandbox.
+        /// </summary>
+        /// <param name="id">The identifier.</param>
+        public static Directory GetSandbox(Guid id)
+        {
+            return Root.GetDirectory(id.ToString());
+        }
+
+        /// <summary>
+        /// Parses the file.
+        /// </summary>
+        /// <param name="path">The path.</param>
+        /// <param name="name">The name.</param>
+        /// <param name="directory">The directory.</param>
+        private static bool ParseFile(string path, out string name, out string directory)
+        {
+            name = string.Empty;
+            directory = string.Empty;
+
+            // A file path needs a leading slash, a directory part, then a name with two
+            // dot-separated parts; group 1 is the directory and group 2 the name with its
+            // extension.
+            string pattern = "/([a-zA-Z0-9/\\-_]+)\\.(([a-zA-Z0-9\\-_\\[\\[]+)\\.\\w+)";
+            Regex regex = new Regex(pattern);
+            Match match = regex.Match(path);
+
+            if (match.Success)
+            {
+                name = match.Groups[2].Value;
+                directory = match.Groups[1].Value;
+                return true;
+            }
+
+            return false;
+        }
+    }
+}

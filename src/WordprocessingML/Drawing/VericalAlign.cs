@@ -1,0 +1,20 @@
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.Xml.XPath;
+using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Types;
+
+namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Drawing
+{
+	/// <summary>
+	/// Vertical alignment, stored as element text rather than as an attribute.
+	/// </summary>
+	[XmlRoot ("align", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing")]
+	public class VericalAlign : Xml.XmlSerializable, IVerticalPositioningElement
+	{
+		[XmlText]
+		public ST_Align Value {
+			get; set;
+		}
+	}
+}
