@@ -1,4 +1,5 @@
 using DocumentFormat.OpenXml.Lite.Core.Office;
+using DocumentFormat.OpenXml.Lite.Shared;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,61 +15,71 @@ namespace DocumentFormat.OpenXml.Lite.Xml
     /// <summary>
     /// A collection of XML elements that reads every child of the current element as one item of T.
     /// </summary>
-    public class XmlList<T> : Collection<T>, IXmlSerializable where T : IXmlSerializable
+    public class XmlList<T> : EventList<T>, IXmlSerializable where T : IXmlSerializable
     {
         public XmlSchema GetSchema()
         {
             return null;
         }
 
+        /// <summary>
+        /// Reads the current element as one item; an element that is not an item is read as a
+        /// wrapper whose child elements are the items.
+        /// </summary>
         public void ReadXml(XmlReader reader)
         {
-            var attr = typeof(T).GetCustomAttributes(typeof(XmlRootAttribute), true);
             var r1 = reader.ReadSubtree();
+            r1.Read();
+            var type = ItemType(r1.LocalName);
+            if (type != null)
+            {
+                ReadItem(r1, type);
+                return;
+            }
             while (r1.Read())
             {
-                var r = r1.ReadSubtree();
-                // End tags carrying the item's XmlRoot name are passed over; the item type must
-                // have an XmlRoot attribute.
-                if (r.NodeType == XmlNodeType.EndElement && r.Name == (attr[0] as XmlRootAttribute).ElementName)
+                if (r1.NodeType != XmlNodeType.Element || r1.Depth != 1)
                     continue;
-                // Moves the subtree reader onto its first node, skipping leading whitespace,
-                // before choosing the item type.
+                // Elements that are no item of this list are dropped.
+                type = ItemType(r1.LocalName);
+                if (type == null)
+                    continue;
+                var r = r1.ReadSubtree();
                 r.Read();
-
-                while (r.NodeType == XmlNodeType.Whitespace)
-                    r.Read();
-
-                T t;
-                if (typeof(T).IsInterface)
-                {
-                    // For interface T, the concrete item type is found by XmlRoot name, as in
-                    // XmlSerializable; unknown elements are dropped.
-                    var type = typeof(T).Assembly.GetTypes().Where(x => x.GetInterfaces().Contains(typeof(T))).FirstOrDefault(f => f.GetCustomAttributes(typeof(XmlRootAttribute), false).Length > 0 && (f.GetCustomAttributes(typeof(XmlRootAttribute), false)[0] as XmlRootAttribute).ElementName == r.LocalName);
-                    if (type == null)
-                        continue;
-                    t = (T)Assembly.GetExecutingAssembly().CreateInstance(type.ToString());
-                    (t as IXmlSerializable).ReadXml(r);
-                }
-                else
-                {
-                    // T must be a class in this assembly with a parameterless constructor for
-                    // CreateInstance to build it.
-                    t = (T)Assembly.GetExecutingAssembly().CreateInstance(typeof(T).ToString());
-                    t.ReadXml(r);
-                }
-
-                this.Add(t);
+                ReadItem(r, type);
             }
         }
 
+        /// <summary>
+        /// The item type for an element name: for interface T, the class of T's assembly that
+        /// implements T and has that XmlRoot name, else T itself when its XmlRoot name matches.
+        /// </summary>
+        private static Type ItemType(string name)
+        {
+            if (typeof(T).IsInterface)
+                return typeof(T).Assembly.GetTypes().Where(x => x.GetInterfaces().Contains(typeof(T))).FirstOrDefault(f => f.GetCustomAttributes(typeof(XmlRootAttribute), false).Length > 0 && (f.GetCustomAttributes(typeof(XmlRootAttribute), false)[0] as XmlRootAttribute).ElementName == name);
+            var attr = typeof(T).GetCustomAttributes(typeof(XmlRootAttribute), true);
+            return attr.Length == 0 || (attr[0] as XmlRootAttribute).ElementName == name ? typeof(T) : null;
+        }
+
+        private void ReadItem(XmlReader reader, Type type)
+        {
+            T t = (T)Activator.CreateInstance(type);
+            t.ReadXml(reader);
+            this.Add(t);
+        }
+
+        /// <summary>
+        /// Writes each item as its own element, named by the item type's XmlRoot.
+        /// </summary>
         public void WriteXml(XmlWriter writer)
         {
-            // Each item writes only its own content; no wrapper element is written for the item or
-            // the list.
-            foreach (var item in this as ICollection<T>)
+            foreach (var item in this)
             {
+                var root = item.GetType().GetCustomAttributes(typeof(XmlRootAttribute), true)[0] as XmlRootAttribute;
+                writer.WriteStartElement(root.ElementName, root.Namespace);
                 item.WriteXml(writer);
+                writer.WriteEndElement();
             }
         }
     }

@@ -82,12 +82,8 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                     }
                 }
             }
-            // An empty element has no subtree to walk, so the reader is just advanced past it.
-            if (reader.IsEmptyElement)
-            {
-                reader.Read();
-            }
-            else
+            // An empty element has no subtree to walk; the caller's reader moves past it.
+            if (!reader.IsEmptyElement)
             {
                 var r = reader.ReadSubtree();
                 while (r.Read())
@@ -96,8 +92,12 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                     // text, is offered to every property.
                     if (r.NodeType == XmlNodeType.Whitespace || r.NodeType == XmlNodeType.EndElement)
                         continue;
+                    bool read = false;
                     foreach (var prop in GetType().GetProperties())
                     {
+                        // A node read into one property is offered to no other.
+                        if (read)
+                            break;
                         var attr = prop.GetCustomAttributes(typeof(XmlElementAttribute), false);
                         if (attr.Length > 0)
                         {
@@ -114,7 +114,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                     // CreateInstance looks the type name up in this assembly only,
                                     // so the collection type must live here and have a
                                     // parameterless constructor.
-                                    xmlList = Assembly.GetExecutingAssembly().CreateInstance(prop.PropertyType.ToString());
+                                    xmlList = Activator.CreateInstance(prop.PropertyType);
                                     prop.SetValue(this, xmlList, null);
                                 }
 
@@ -124,7 +124,8 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                 if (xmlList.GetType().GetGenericArguments()[0].IsInterface)
                                 {
                                     var type = prop.PropertyType.Assembly.GetTypes().Where(t => t.GetInterfaces().Contains(xmlList.GetType().GetGenericArguments()[0])).FirstOrDefault(f => f.GetCustomAttributes(typeof(XmlRootAttribute), false).Length > 0 && (f.GetCustomAttributes(typeof(XmlRootAttribute), false)[0] as XmlRootAttribute).ElementName == r.LocalName);
-                                    if (type != null)
+                                    // A named list may be the wrapper of its items.
+                                    if (type != null || a.ElementName == r.LocalName)
                                     {
                                         var elementName = a.ElementName;
                                         // An empty XmlElement name falls back to the concrete
@@ -137,6 +138,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                         if (elementName != r.LocalName)
                                             continue;
                                         (xmlList as IXmlSerializable).ReadXml(r);
+                                        read = true;
 
                                         // Children read into the list take this element's
                                         // DocumentId; only IOfficeElement items are touched.
@@ -172,6 +174,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                     if (elementName != r.LocalName)
                                         continue;
                                     (xmlList as IXmlSerializable).ReadXml(r);
+                                    read = true;
 
                                     if (this is IOfficeElement)
                                     {
@@ -206,10 +209,11 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                         // An interface-typed property is resolved the same way as
                                         // interface lists, by XmlRoot name across the property's
                                         // assembly.
-                                        value = Assembly.GetExecutingAssembly().CreateInstance(type.ToString());
+                                        value = Activator.CreateInstance(type);
                                         if (value is XmlSerializable)
                                         {
                                             (value as IXmlSerializable).ReadXml(r);
+                                            read = true;
                                         }
                                     }
                                 }
@@ -219,11 +223,12 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                     // XmlElement name, with no XmlRoot fallback.
                                     if (a.ElementName != r.LocalName)
                                         continue;
-                                    value = Assembly.GetExecutingAssembly().CreateInstance(prop.PropertyType.ToString());
+                                    value = Activator.CreateInstance(prop.PropertyType);
 
                                     if (value is XmlSerializable)
                                     {
                                         (value as IXmlSerializable).ReadXml(r);
+                                        read = true;
                                     }
                                 }
 
@@ -300,7 +305,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                     {
                         // Enums are written by their description, the form GetEnumeration reads
                         // back.
-                        writer.WriteAttributeString(a.AttributeName, a.Namespace, Extensions.GetDescription(value as Enum));
+                        writer.WriteAttributeString(a.AttributeName, a.Namespace, (value as Enum).GetDescription());
                     }
                     else
                     {
@@ -357,11 +362,19 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                         {
                             continue;
                         }
-                        // Self-serializing collections write their items directly with no wrapper
-                        // element for the property.
+                        // Self-serializing collections write their items; a list whose element name
+                        // is not its items' is written inside that wrapper element.
                         if (value is ICollection && value is IXmlSerializable)
                         {
+                            var e = attr2[0] as XmlElementAttribute;
+                            var items = value.GetType().GetGenericArguments()[0];
+                            var itemRoot = items.GetCustomAttributes(typeof(XmlRootAttribute), false);
+                            bool wrapper = !string.IsNullOrEmpty(e.ElementName) && (items.IsInterface || (itemRoot.Length > 0 && (itemRoot[0] as XmlRootAttribute).ElementName != e.ElementName));
+                            if (wrapper)
+                                writer.WriteStartElement(e.ElementName, e.Namespace);
                             (value as IXmlSerializable).WriteXml(writer);
+                            if (wrapper)
+                                writer.WriteEndElement();
                         }
                         else
                         {
@@ -397,7 +410,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                 continue;
                             if (prop.PropertyType.IsEnum || prop.PropertyType.GetGenericArguments().Any(g => g.IsEnum))
                             {
-                                writer.WriteValue(Extensions.GetDescription(value as Enum));
+                                writer.WriteValue((value as Enum).GetDescription());
                             }
                             else
                             {

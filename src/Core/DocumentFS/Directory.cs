@@ -188,13 +188,12 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         /// <param name="name">The name.</param>
         public bool RemoveFile(string name)
         {
-            // For a nested path the result is always true, even when the file was not there; a
-            // missing intermediate directory throws from GetDirectory.
+            // A missing intermediate directory throws from GetDirectory.
             if (name.Contains("/"))
             {
                 string[] parts = name.Split('/');
                 Directory parent = GetDirectory(string.Join("/", parts.Take(parts.Length - 1)));
-                parent.RemoveFile(parts[parts.Length - 1]);
+                return parent.RemoveFile(parts[parts.Length - 1]);
             }
             else
             {
@@ -216,12 +215,11 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         /// <param name="name">The name.</param>
         public bool RemoveDirectory(string name)
         {
-            // For a nested path the result is always true, even when the directory was not there.
             if (name.Contains("/"))
             {
                 string[] parts = name.Split('/');
                 Directory parent = GetDirectory(string.Join("/", parts.Take(parts.Length - 1)));
-                parent.RemoveDirectory(parts[parts.Length - 1]);
+                return parent.RemoveDirectory(parts[parts.Length - 1]);
             }
             else
             {

@@ -44,7 +44,7 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
                 Directory d_d = GetDirectory(d_directory);
                 // The file is looked up before removal so its object can be recreated at the
                 // destination.
-                File tmp_f = s_d.GetFile(source);
+                File tmp_f = s_d.GetFile(s_name);
 
                 // Only the object moves; a new File is created, so the old File instance is no
                 // longer in the tree.
@@ -54,10 +54,8 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
             }
             else if (!s_isFile && !d_isFile)
             {
-                // ParseFile sets nothing for non-matching paths, so both directory strings are
-                // empty here and lookups resolve from that empty string.
-                string[] s_parts = s_directory.Split('/');
-                string[] d_parts = d_directory.Split('/');
+                string[] s_parts = source.TrimEnd('/').Split('/');
+                string[] d_parts = destination.TrimEnd('/').Split('/');
                 Directory s_d = GetDirectory(string.Join("/", s_parts.Take(s_parts.Length - 1)));
                 Directory d_d = GetDirectory(string.Join("/", d_parts.Take(d_parts.Length - 1)));
 
@@ -86,7 +84,7 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
             }
             else
             {
-                string[] parts = directoy.Split('/');
+                string[] parts = path.TrimEnd('/').Split('/');
                 Directory parent = GetDirectory(string.Join("/", parts.Take(parts.Length - 1)));
                 return parent.ExistsDirectory(parts.Last());
             }
@@ -120,8 +118,10 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
 
             if (!ParseFile(path, out name, out directory))
             {
-                string[] tmp = directory.Split('/');
-                // Recurses on the parent part of the path.
+                string[] tmp = path.TrimEnd('/').Split('/');
+                // Recurses on the parent part of the path, up to the root.
+                if (tmp.Length == 1)
+                    return Root;
                 Directory parent = GetDirectory(string.Join("/", tmp.Take(tmp.Length - 1)));
                 return parent.GetDirectory(tmp.Last());
             }
@@ -161,10 +161,9 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
             name = string.Empty;
             directory = string.Empty;
 
-            // A file path needs a leading slash, a directory part, then a name with two
-            // dot-separated parts; group 1 is the directory and group 2 the name with its
-            // extension.
-            string pattern = "/([a-zA-Z0-9/\\-_]+)\\.(([a-zA-Z0-9\\-_\\[\\[]+)\\.\\w+)";
+            // A file path is a directory path from the root, then a name with an extension;
+            // group 1 is the directory and group 2 the name with its extension.
+            string pattern = "^(/[a-zA-Z0-9/\\-_]*)/([a-zA-Z0-9\\-_\\[\\]\\.]*\\.\\w+)$";
             Regex regex = new Regex(pattern);
             Match match = regex.Match(path);
 
