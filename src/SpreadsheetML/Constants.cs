@@ -16,6 +16,11 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML
         public const string OfficeDocumentRelationshipsNamespace = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
 
         /// <summary>
+        /// SpreadsheetML drawing namespace (xdr).
+        /// </summary>
+        public const string SpreadsheetDrawingNamespace = "http://schemas.openxmlformats.org/drawingml/2006/spreadsheetDrawing";
+
+        /// <summary>
         /// Gets the usual prefix of a known namespace URI, or an empty string for any other.
         /// </summary>
         public static string GetDefaultPrefix(string uri)

@@ -72,9 +72,9 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                     }
                     else if (prop.PropertyType == typeof(bool) || (prop.PropertyType.GetGenericArguments().Length > 0 && prop.PropertyType.GetGenericArguments()[0] == typeof(bool)))
                     {
-                        // Booleans are true only for "1"; "true", "0" and a missing value all give
+                        // Booleans are true for "1", "true" and "on" (ST_OnOff); any other value gives
                         // false.
-                        prop.SetValue(this, value == "1", null);
+                        prop.SetValue(this, value == "1" || value == "true" || value == "on", null);
                     }
                     else
                     {
@@ -86,6 +86,9 @@ namespace DocumentFormat.OpenXml.Lite.Xml
             if (!reader.IsEmptyElement)
             {
                 var r = reader.ReadSubtree();
+                // Single-valued element properties already read from this element; a repeated
+                // name (such as the two axId of a chart) goes to the next property of that name.
+                var filled = new HashSet<PropertyInfo>();
                 while (r.Read())
                 {
                     // Whitespace and end tags never map to a property; every other node, including
@@ -221,7 +224,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                 {
                                     // Non-interface element properties match only on the explicit
                                     // XmlElement name, with no XmlRoot fallback.
-                                    if (a.ElementName != r.LocalName)
+                                    if (a.ElementName != r.LocalName || !filled.Add(prop))
                                         continue;
                                     value = Activator.CreateInstance(prop.PropertyType);
 

@@ -77,6 +77,22 @@ namespace DocumentFormat.OpenXml.Lite.Core.Office
         }
 
         /// <summary>
+        /// Creates a new Excel workbook without sheets.
+        /// </summary>
+        public SpreadsheetML.Excel.Base.Workbook CreateExcelDocument()
+        {
+            return Create(id => new SpreadsheetML.SpreadsheetDocument(id)).Workbook;
+        }
+
+        /// <summary>
+        /// Opens the Excel package (.xlsx) in the stream.
+        /// </summary>
+        public SpreadsheetML.Excel.Base.Workbook OpenExcelDocument(Stream stream)
+        {
+            return Open(id => new SpreadsheetML.SpreadsheetDocument(id), stream).Workbook;
+        }
+
+        /// <summary>
         /// Writes every part of the document as an entry of a package to the stream.
         /// </summary>
         internal void Save(Guid id, Stream stream)

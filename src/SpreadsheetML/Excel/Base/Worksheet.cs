@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
@@ -226,6 +227,32 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Base
             this.Namespaces.Add("r", Constants.OfficeDocumentRelationshipsNamespace);
 
             return drawing;
+        }
+
+        /// <summary>
+        /// Adds the table as a table part of this sheet and lists it in the sheet's table parts.
+        /// </summary>
+        public void CreateTable(Table.Table table)
+        {
+            DocumentManager.Instance.FindDocument<SpreadsheetDocument>(this.DocumentId).CreateTableElement(this, table);
+        }
+
+        /// <summary>
+        /// Gets the tables listed in this sheet's table parts.
+        /// </summary>
+        [XmlIgnore]
+        public List<Table.Table> Tables
+        {
+            get
+            {
+                SpreadsheetDocument document = DocumentManager.Instance.FindDocument<SpreadsheetDocument>(this.DocumentId);
+                return this.TableParts == null ? new List<Table.Table>() : this.TableParts.TablePartList.Select(p =>
+                {
+                    Table.Table table = document.FindElementFor<Table.Table>(this, p.RelationshipId);
+                    table.RelationshipId = p.RelationshipId;
+                    return table;
+                }).ToList();
+            }
         }
 
         /// <summary>

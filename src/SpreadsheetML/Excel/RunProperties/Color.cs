@@ -80,14 +80,14 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.RunProperties
         }
 
         /// <summary>
-        /// Copies every color field from another Color; RGB goes through its setter and is checked
-        /// again. Any other object leaves this instance unchanged.
+        /// Copies every color field from another Color, an unset RGB included. Any other object
+        /// leaves this instance unchanged.
         /// </summary>
         public void Copy(object obj)
         {
             if (obj is Color)
             {
-                this.RGB = (obj as Color).RGB;
+                this.color = (obj as Color).RGB;
                 this.Tint = (obj as Color).Tint;
                 this.Theme = (obj as Color).Theme;
                 this.Index = (obj as Color).Index;

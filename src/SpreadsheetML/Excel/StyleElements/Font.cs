@@ -47,10 +47,10 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.StyleElements
 
             foreach (IFontStyleElement obj in args.Objects)
             {
-                if (obj.GetType() == typeof(IFontStyleElement))
+                if (obj != null)
                 {
                     IFontStyleElement typeInList = Elements.FirstOrDefault(e => e.GetType() == obj.GetType());
-                    if (obj != null)
+                    if (typeInList != null)
                         throw new OpenXmlException("Element with the same type (" + typeInList.GetType().ToString()
                             + ") already added to list: " + Elements.ToString());
                 }

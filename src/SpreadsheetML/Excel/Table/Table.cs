@@ -25,7 +25,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Table
         public Guid DocumentId { get; set; }
 
         /// <summary>
-        /// Not written to the XML, so a deserialized copy never carries a value for it.
+        /// Not written to the XML; Deserialize keeps the value set before loading.
         /// </summary>
         [XmlIgnore]
         public string RelationshipId { get; set; }
@@ -98,9 +98,6 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Table
             Name = st.Name;
             Published = st.Published;
             Reference = st.Reference;
-            // RelationshipId is ignored by the serializer, so this assigns whatever the new
-            // instance holds, replacing any value set before loading.
-            RelationshipId = st.RelationshipId;
             SortState = st.SortState;
             TableBorderFormatId = st.TableBorderFormatId;
             TableColumns = st.TableColumns;

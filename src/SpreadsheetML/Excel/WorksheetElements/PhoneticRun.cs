@@ -11,9 +11,6 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
     [XmlRoot("rPh", Namespace = NamespaceURI.Spreadsheetml)]
     public class PhoneticRun : XmlSerializable
     {
-        [XmlElement("t", Namespace = NamespaceURI.Spreadsheetml)]
-        public SimpleText Text { get; set; }
-
         /// <summary>
         /// Start and end are character positions in the base text of the same string item.
         /// </summary>
@@ -22,5 +19,11 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
 
         [XmlAttribute("eb", Form = XmlSchemaForm.Qualified)]
         public uint BaseTextEndIndex { get; set; }
+
+        /// <summary>
+        /// Declared after the attributes, as properties are written in declaration order.
+        /// </summary>
+        [XmlElement("t", Namespace = NamespaceURI.Spreadsheetml)]
+        public SimpleText Text { get; set; }
     }
 }

@@ -2,7 +2,6 @@ using DocumentFormat.OpenXml.Lite.Xml;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using DocumentFormat.OpenXml.Lite.Extensions;
 using DocumentFormat.OpenXml.Lite.Shared;
 
 namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements

@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using DocumentFormat.OpenXml.Lite.Extensions;
 using DocumentFormat.OpenXml.Lite.Shared;
 
 namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
@@ -41,11 +40,11 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
 
         [XmlAttribute("customHeight", Form = XmlSchemaForm.Qualified)]
         [Optional]
-        public double? CustomHeight { get; set; }
+        public bool? CustomHeight { get; set; }
 
         [Optional]
         [XmlAttribute("outlineLevel", Form = XmlSchemaForm.Qualified)]
-        public byte? OutlineLevel { get; set; }
+        public uint? OutlineLevel { get; set; }
 
         [Optional]
         [XmlAttribute("collapsed", Form = XmlSchemaForm.Qualified)]

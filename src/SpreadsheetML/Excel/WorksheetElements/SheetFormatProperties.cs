@@ -1,7 +1,6 @@
 using DocumentFormat.OpenXml.Lite.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using DocumentFormat.OpenXml.Lite.Extensions;
 using DocumentFormat.OpenXml.Lite.Shared;
 
 namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
@@ -32,29 +31,26 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
 
         [Optional]
         [XmlAttribute("customHeight", Form = XmlSchemaForm.Qualified)]
-        public double? CustomHeight { get; set; }
+        public bool? CustomHeight { get; set; }
 
         [XmlAttribute("zeroHeight", Form = XmlSchemaForm.Qualified)]
         [Optional]
-        public double? ZeroHeight { get; set; }
+        public bool? ZeroHeight { get; set; }
 
         [Optional]
         [XmlAttribute("thickTop", Form = XmlSchemaForm.Qualified)]
-        public double? ThickTop { get; set; }
+        public bool? ThickTop { get; set; }
 
         [XmlAttribute("thickBottom", Form = XmlSchemaForm.Qualified)]
         [Optional]
-        public double? ThickBottom { get; set; }
+        public bool? ThickBottom { get; set; }
 
-        /// <summary>
-        /// Byte limits outline levels to 0 through 255.
-        /// </summary>
         [Optional]
         [XmlAttribute("outlineLevelRow", Form = XmlSchemaForm.Qualified)]
-        public byte? OutlineLevelRow { get; set; }
+        public uint? OutlineLevelRow { get; set; }
 
         [Optional]
         [XmlAttribute("outlineLevelCol", Form = XmlSchemaForm.Qualified)]
-        public byte? OutlineLevelColumn { get; set; }
+        public uint? OutlineLevelColumn { get; set; }
     }
 }
