@@ -88,12 +88,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             }
             else if (file.StartsWith(@"word\embeddings\") || file.StartsWith(@"word/embeddings/"))
             {
-                // This branch does not return, so the embedding falls through to the checks below.
-                // It also matches the final .rels test when the name ends that way, and otherwise
-                // ends with false.
                 Embedding em = new Embedding(null, file);
                 em.Deserialize(content);
                 dir.CreateFile(file.Replace('\\', '/'), em);
+                return true;
             }
             // Counts loaded charts so that CreateChartElement numbers new chart files after the
             // existing ones.
@@ -148,7 +146,12 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
                 dir.CreateFile(file.Replace('\\', '/'), relManager);
                 return true;
             }
-            return false;
+            // Any other part (settings, fonts, theme, document properties, numbered headers) is
+            // kept as it came, so every part the relationships name is written again on save.
+            Embedding part = new Embedding(null, file);
+            part.Deserialize(content);
+            dir.CreateFile(file.Replace('\\', '/'), part);
+            return true;
         }
 
         /// <summary>
@@ -218,12 +221,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             // When no _rels folder exists yet it is created together with the .rels file.
             if (!parent.Parent.ExistsDirectory("_rels"))
                 CreateRelationsipFile(parent.Parent, parentName + ".rels");
-            else if (!parent.Parent.ExistsFile(parentName + ".rels"))
+            else if (!parent.Parent.ExistsFile(@"_rels/" + parentName + ".rels"))
             {
                 var r = new RelationshipManager();
-                // This creates the .rels beside the part rather than under _rels, so the GetFile
-                // below does not find it.
-                parent.Parent.CreateFile(parentName + ".rels", r);
+                parent.Parent.CreateFile(@"_rels/" + parentName + ".rels", r);
             }
             File relF = parent.Parent.GetFile(@"_rels/" + parentName + ".rels");
             RelationshipManager rel = relF.Object as RelationshipManager;

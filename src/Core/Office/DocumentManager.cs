@@ -41,6 +41,22 @@ namespace DocumentFormat.OpenXml.Lite.Core.Office
         }
 
         /// <summary>
+        /// Creates a new Word document holding an empty body.
+        /// </summary>
+        public WordprocessingML.Word.Base.Document CreateWordDocument()
+        {
+            return Create(id => new WordprocessingML.WordDocument(id)).Document;
+        }
+
+        /// <summary>
+        /// Opens the Word package (.docx) in the stream.
+        /// </summary>
+        public WordprocessingML.Word.Base.Document OpenWordDocument(Stream stream)
+        {
+            return Open(id => new WordprocessingML.WordDocument(id), stream).Document;
+        }
+
+        /// <summary>
         /// Creates a document in a new sandbox, fills it with its default parts and registers it.
         /// </summary>
         private T Create<T>(Func<Guid, T> create) where T : DocumentBase

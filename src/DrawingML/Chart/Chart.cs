@@ -12,7 +12,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
   /// This element specifies a chart.
   /// </summary>
   /// <remarks>parent: drawingML.chartSpace, userShapes, protection.</remarks> 
-  /// <remarks>child: title, autoTitleDeleted, floor, sideWall, plotArea, backWall, legend, plotVisOnly,]]
+  /// <remarks>child: title, autoTitleDeleted, floor, sideWall, backWall, plotArea, legend, plotVisOnly,]]
   /// <remarks>dispBlanksAs, showDLblsOverMax, extLst.</remarks>
   [XmlRoot("chart", Namespace = DrawingMLConstants._schemaDrawingMLchart_v1)]
   public class Chart : XmlSerializable
@@ -24,7 +24,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
     private string relationshipID;
     /// <summary>
     /// Fields follow the chart element's child order: title, autoTitleDeleted, floor, sideWall,
-    /// plotArea, backWall, legend, plotVisOnly, dispBlanksAs, showDLblsOverMax.
+    /// backWall, plotArea, legend, plotVisOnly, dispBlanksAs, showDLblsOverMax.
     /// </summary>
     private Title title;
     /// <summary>
@@ -154,27 +154,6 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
 
 
     /// <summary>
-    /// 21.2.2.144 plotArea (Plot Area)
-    /// This element specifies the plot area of a chart and all of its style properties. This plot area
-    /// behaves as a layout target and contains the actual chart as well as the axis and any other
-    /// properties placed inside the plot area.
-    /// </summary>
-    [Optional]
-    [XmlElement(ElementName = "plotArea", Namespace = DrawingMLConstants._schemaDrawingMLchart_v1)]
-    public PlotArea PlotArea
-    {
-      get
-      {
-        return this.plotArea;
-      }
-      set
-      {
-        this.plotArea = value;
-      }
-    }
-
-
-    /// <summary>
     /// 21.2.2.9 backWall (Back Wall)
     /// This element specifies the back wall of a 3-D chart. In 3-D charts, the actual chart is rendered
     /// based off of the 4 corners of the back wall. In 2-D charts, the back wall is a region rendered
@@ -191,6 +170,27 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
       set
       {
         this.backWall = value;
+      }
+    }
+
+
+    /// <summary>
+    /// 21.2.2.144 plotArea (Plot Area)
+    /// This element specifies the plot area of a chart and all of its style properties. This plot area
+    /// behaves as a layout target and contains the actual chart as well as the axis and any other
+    /// properties placed inside the plot area.
+    /// </summary>
+    [Optional]
+    [XmlElement(ElementName = "plotArea", Namespace = DrawingMLConstants._schemaDrawingMLchart_v1)]
+    public PlotArea PlotArea
+    {
+      get
+      {
+        return this.plotArea;
+      }
+      set
+      {
+        this.plotArea = value;
       }
     }
 

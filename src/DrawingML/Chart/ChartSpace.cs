@@ -11,6 +11,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
     using DocumentFormat.OpenXml.Lite.DrawingML.Text;
     using Shared;
     using Xml;
+    using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 
     #endregion
 
@@ -26,7 +27,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
         private NullableValue<bool> date1904;
         private RequiredValue<string> language;
         private NullableValue<bool> roundedCorners;
-        private RequiredValue<byte> style;
+        private RequiredValue<int> style;
         private ColorMapOverride colorMapOverride;
         private PivotSource pivotSource;
         private Protection protection;
@@ -88,7 +89,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
 
         [XmlElement("style", Namespace = NamespaceConstants.CHART_NAMESPACE)]
         [Optional]
-        public RequiredValue<byte> Style
+        public RequiredValue<int> Style
         {
             get { return this.style; }
             set { this.style = value; }
@@ -150,20 +151,20 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
             set { this.externalData = value; }
         }
 
-        [XmlElement("userShapes", Namespace = NamespaceConstants.CHART_NAMESPACE)]
-        [Optional]
-        public UserShapes UserShapes
-        {
-            get { return this.userShapes; }
-            set { this.userShapes = value; }
-        }
-
         [XmlElement("printSettings", Namespace = NamespaceConstants.CHART_NAMESPACE)]
         [Optional]
         public PrintSettings PrintSettings
         {
             get { return this.printSettings; }
             set { this.printSettings = value; }
+        }
+
+        [XmlElement("userShapes", Namespace = NamespaceConstants.CHART_NAMESPACE)]
+        [Optional]
+        public UserShapes UserShapes
+        {
+            get { return this.userShapes; }
+            set { this.userShapes = value; }
         }
 
         [XmlElement("extLst", Namespace = NamespaceConstants.CHART_NAMESPACE)]

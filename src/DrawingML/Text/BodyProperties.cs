@@ -4,7 +4,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text
     using Xml;
     using DocumentFormat.OpenXml.Lite.DrawingML.Types;
     using System.Xml.Schema;
-    using DocumentFormat.OpenXml.Lite.DrawingML.Shapes;
+    using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 
     [XmlRoot("flatTx", Namespace = DocumentSchemaVersion.Drawing2006)]
     public class FlatText : XmlSerializable, IBody3dProperty
@@ -161,5 +161,57 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text
         [Optional]
         [XmlElement("endParaRPr", Namespace = DocumentSchemaVersion.Drawing2006)]
         public DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties.RunProperties RunProperties { get; set; }
+    }
+
+    /// <summary>
+    /// 21.1.2.1.1 bodyPr (Body Properties): rotation, insets, autofit and 3-D of a text body.
+    /// </summary>
+    [XmlRoot("bodyPr", Namespace = Namespace.DrawingML)]
+    public class BodyProperties : XmlSerializable
+    {
+        /// <summary>
+        /// Rotation of the text in 60000ths of a degree.
+        /// </summary>
+        [Optional]
+        [XmlAttribute("rot", Form = XmlSchemaForm.Qualified)]
+        public int? Rotation { get; set; }
+
+        [Optional]
+        [XmlAttribute("lIns", Form = XmlSchemaForm.Qualified)]
+        public int? LeftInset { get; set; }
+
+        [Optional]
+        [XmlAttribute("tIns", Form = XmlSchemaForm.Qualified)]
+        public int? TopInset { get; set; }
+
+        [Optional]
+        [XmlAttribute("rIns", Form = XmlSchemaForm.Qualified)]
+        public int? RightInset { get; set; }
+
+        [Optional]
+        [XmlAttribute("bIns", Form = XmlSchemaForm.Qualified)]
+        public int? BottomInset { get; set; }
+
+        /// <summary>
+        /// noAutofit, normAutofit or spAutofit.
+        /// </summary>
+        [Optional]
+        [XmlElement("", Namespace = Namespace.DrawingML)]
+        public IAutoFit AutoFit { get; set; }
+
+        [Optional]
+        [XmlElement("scene3d", Namespace = Namespace.DrawingML)]
+        public Scene3dProperties Scene3d { get; set; }
+
+        /// <summary>
+        /// sp3d or flatTx.
+        /// </summary>
+        [Optional]
+        [XmlElement("", Namespace = Namespace.DrawingML)]
+        public IBody3dProperty Body3d { get; set; }
+
+        [Optional]
+        [XmlElement("extLst", Namespace = Namespace.DrawingML)]
+        public ExtensionList ExtensionList { get; set; }
     }
 }

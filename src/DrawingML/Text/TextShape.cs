@@ -10,7 +10,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text {
     [XmlRoot("txSp", Namespace = Namespace.DrawingML)]
     public class TextShape : XmlSerializable {
     #region Private Values
-        private Body body;
+        private TextProperties body;
         private Transform2d transform;
         private ExtensionList extension;
     #endregion
@@ -20,7 +20,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text {
         /// Body and Transform are not marked Optional.
         /// </summary>
         [XmlElement("txBody", Namespace = Namespace.DrawingML)]
-        public Body Body {
+        public TextProperties Body {
             get { return body; }
             set { body = value; }
         }

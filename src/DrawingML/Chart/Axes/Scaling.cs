@@ -1,6 +1,7 @@
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.Xml;
+using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 using System.Xml.Serialization;
 
 namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.Axes;

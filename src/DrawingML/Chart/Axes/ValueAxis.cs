@@ -5,6 +5,7 @@ using DocumentFormat.OpenXml.Lite.DrawingML.Text;
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.Xml;
+using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 
 namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.Axes
 {  

@@ -4,6 +4,7 @@ using DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements;
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.Xml;
+using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 
 namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements
 {
@@ -31,12 +32,11 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements
     /// bars wide between categories.
     /// </summary>
     private NullableValue<uint> gapWidth;
-    private XmlList<SeriesLine> serLines;
+    private XmlList<LineBar> serLines;
     /// <summary>
-    /// Held as a byte, so only 0 to 255 can be stored; a negative overlap, which would move bars
-    /// apart, has no representation here.
+    /// A percentage from -100 to 100; a negative overlap moves the bars apart.
     /// </summary>
-    private NullableValue<byte> overlap;
+    private NullableValue<int> overlap;
     /// <summary>
     /// Both axis ID properties write the same axId element name, so they are told apart only by
     /// their order: the first axId is Axis1Id and the second is Axis2Id.
@@ -175,34 +175,13 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements
 
 
     /// <summary>
-    /// 21.2.2.202 serLines (Series Lines)
-    /// This element specifies whether lines are shown between the different data series. For
-    /// example, in a stacked bar chart, there could be lines displayed in between the different bars
-    /// on each of the individual categories.
-    /// </summary>
-    [Optional]
-    [XmlElement(ElementName = "serLines", Namespace = DrawingMLConstants._schemaDrawingMLchart_v1)]
-    public XmlList<SeriesLine> SeriesLines
-    {
-      get
-      {
-        return this.serLines;
-      }
-      set
-      {
-        this.serLines = value;
-      }
-    }
-
-
-    /// <summary>
     /// 21.2.2.143 overlap (Overlap)
     /// This element specifies how to overlap different bars within one category in a bar chart. The
     /// possible value is a percentage of the bar width to move the bars.
     /// </summary>
     [XmlElement(ElementName = "overlap", Namespace = DrawingMLConstants._schemaDrawingMLchart_v1)]
     [Optional]
-    public NullableValue<byte> Overlap
+    public NullableValue<int> Overlap
     {
       get
       {
@@ -211,6 +190,27 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements
       set
       {
         this.overlap = value;
+      }
+    }
+
+
+    /// <summary>
+    /// 21.2.2.202 serLines (Series Lines)
+    /// This element specifies whether lines are shown between the different data series. For
+    /// example, in a stacked bar chart, there could be lines displayed in between the different bars
+    /// on each of the individual categories.
+    /// </summary>
+    [Optional]
+    [XmlElement(ElementName = "serLines", Namespace = DrawingMLConstants._schemaDrawingMLchart_v1)]
+    public XmlList<LineBar> SeriesLines
+    {
+      get
+      {
+        return this.serLines;
+      }
+      set
+      {
+        this.serLines = value;
       }
     }
 

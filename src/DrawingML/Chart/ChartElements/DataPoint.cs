@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using DocumentFormat.OpenXml.Lite.Xml;
+using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.DrawingML.Shape;
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Axes;

@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using DocumentFormat.OpenXml.Lite.Xml;
+using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 

@@ -7,6 +7,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements
     using DocumentFormat.OpenXml.Lite.DrawingML.Shape;
     using DocumentFormat.OpenXml.Lite.DrawingML.Text;
     using Xml;
+    using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 
     #endregion
 

@@ -5,6 +5,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements
     using System.Xml.Serialization;
     using Shared;
     using Xml;
+    using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
 
     #endregion
 

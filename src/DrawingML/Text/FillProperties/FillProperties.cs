@@ -71,7 +71,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.FillProperties
     /// <summary>
     /// Both colors may be null, which leaves either one unset.
     /// </summary>
-    [XmlRoot("gradFill", Namespace = DocumentSchemaVersion.Drawing2006)]
+    [XmlRoot("pattFill", Namespace = DocumentSchemaVersion.Drawing2006)]
     public class PatternFill : XmlSerializable, ILineFillProperty, IFillProperty
     {
         [Optional]

@@ -52,7 +52,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.FillProperties
             set { _shadeProperty = value; }
         }
 
-        [XmlElement("tilRect", Namespace = DrawingConstants.Namespace),Optional]
+        [XmlElement("tileRect", Namespace = DrawingConstants.Namespace),Optional]
         public Rectangle TileRectangle
         {
             get { return _tileRectangle; }
@@ -67,10 +67,10 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.FillProperties
     [XmlRoot("gsLst", Namespace = DrawingConstants.Namespace)]
     public class GradientStopList : XmlSerializable, IFillProperty
     {
-        private XmlList<Color> _gradientStops;
+        private XmlList<GradientStop> _gradientStops;
 
         [XmlElement("gs", Namespace = DrawingConstants.Namespace)]
-        public XmlList<Color> GradientStops
+        public XmlList<GradientStop> GradientStops
         {
             get { return _gradientStops; }
             set { _gradientStops = value; }
@@ -82,13 +82,13 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.FillProperties
         /// </summary>
         public GradientStopList()
         {
-            GradientStops = new XmlList<Color>();
+            GradientStops = new XmlList<GradientStop>();
         }
     }
     /// <summary>
-    /// Despite the class name this maps to the noFill element and carries no content.
+    /// The group fill (grpFill): the shape takes the fill of its group; it carries no content.
     /// </summary>
-    [XmlRoot("noFill",Namespace=DrawingConstants.Namespace)]
+    [XmlRoot("grpFill",Namespace=DrawingConstants.Namespace)]
     public class GroupFill : XmlSerializable, IFillProperty
     {
     }

@@ -1,5 +1,4 @@
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
-using DocumentFormat.OpenXml.Lite.DrawingML.Fill;
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 using DocumentFormat.OpenXml.Lite.Xml;
 using System.Xml.Schema;

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using DocumentFormat.OpenXml.Lite.Xml;
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
-using DocumentFormat.OpenXml.Lite.DrawingML.Text.EffectList;
+using DocumentFormat.OpenXml.Lite.DrawingML.Text.FillProperties;
 
 namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
 {
@@ -118,26 +118,17 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         public Line Line { get; set; }
 
         /// <summary>
-        /// Only the first mapping uses XmlElement; the other fill types are listed as XmlArrayItem,
-        /// which XmlSerializer applies to arrays and lists, so on this single-valued member only
-        /// noFill is mapped as an element choice.
+        /// The fill choice, written under the element name of the fill's own type.
         /// </summary>
         [Optional]
-        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(NoFill), ElementName = "noFill", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-        [XmlArrayItem(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(SolidFill), ElementName = "solidFill", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-        [XmlArrayItem(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(GradientFill), ElementName = "gradFill", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-        [XmlArrayItem(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(BlipFill), ElementName = "blipFill", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-        [XmlArrayItem(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(PatternFill), ElementName = "pattFill", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-        [XmlArrayItem(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(GroupFill), ElementName = "grpFill", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlElement("", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
         public IFillProperty FillProperties { get; set; }
 
         /// <summary>
-        /// Two XmlElement attributes on one member form a choice: the element name is picked from
-        /// the runtime type, and an object that is neither type cannot be written.
+        /// The effect choice (effectLst or effectDag), written under the element name of its type.
         /// </summary>
         [Optional]
-        [XmlElement("effectLst", Type = typeof(EffectList.EffectList), Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-        [XmlElement("effectDag", Type = typeof(EffectDag), Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlElement("", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
         public IEffectProperty EffectProperty { get; set; }
 
         [Optional]
@@ -145,21 +136,17 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         public Color Highlight { get; set; }
 
         /// <summary>
-        /// Same pattern as the fill choice: uLnTx is mapped as an element, while uLn appears only
-        /// as an XmlArrayItem.
+        /// The underline stroke choice (uLnTx or uLn), named by its type.
         /// </summary>
         [Optional]
-        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(UnderlineFollowsText), ElementName = "uLnTx", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-        [XmlArrayItem(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(UnderlineStroke), ElementName = "uLn", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlElement("", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
         public ITextUnderlineLine TextUnderlineElement { get; set; }
 
         /// <summary>
-        /// Same pattern: uFillTx is mapped as an element, while uFill appears only as an
-        /// XmlArrayItem.
+        /// The underline fill choice (uFillTx or uFill), named by its type.
         /// </summary>
         [Optional]
-        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(UnderlineFillProperties), ElementName = "uFillTx", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-        [XmlArrayItem(Form = System.Xml.Schema.XmlSchemaForm.Qualified, Type = typeof(UnderlineFill), ElementName = "uFill", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlElement("", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
         public ITextUnderlineFill TextUnderlineFill { get; set; }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using DocumentFormat.OpenXml.Lite.Xml;
+using DocumentFormat.OpenXml.Lite.DrawingML.Text.FillProperties;
 using System.Xml.Serialization;
 
 namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties

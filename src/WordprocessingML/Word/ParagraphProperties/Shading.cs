@@ -1,4 +1,3 @@
-using DocumentFormat.OpenXml.Lite.Enum;
 using DocumentFormat.OpenXml.Lite.Helper;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.Xml;

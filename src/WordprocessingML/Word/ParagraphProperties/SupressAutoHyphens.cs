@@ -6,7 +6,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.ParagraphProperties
     /// <example>
     ///   <suppressAutoHyphens w:val="false" />
     /// </example>
-    [XmlRoot("supressAutoHyphens", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
+    [XmlRoot("suppressAutoHyphens", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
     public class SupressAutoHyphens : SimpleProperty
     {
     }

@@ -6,7 +6,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.ParagraphProperties
     /// <example>
     ///   <suppressLineNumbers w:val="false" />
     /// </example>
-    [XmlRoot("supressLineNumbers", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
+    [XmlRoot("suppressLineNumbers", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
     public class SupressLineNumbers : SimpleProperty
     {
     }

@@ -6,7 +6,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.ParagraphProperties
     /// <example>
     ///  <suppressOverlap w:val="1"/>
     /// </example>
-    [XmlRoot("supressOverlap", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
+    [XmlRoot("suppressOverlap", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
     public class SupressOverlap : SimpleProperty
     {
     }

@@ -8,7 +8,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.SectionProperties
     /// <summary>
     /// Class that represents the printer settings corresponding to a Section in a WordprocessingML document.
     /// </summary>
-    [XmlRoot("docGrid", Namespace = SchemasDefinition.WordpocessingSchema)]
+    [XmlRoot("printerSettings", Namespace = SchemasDefinition.WordpocessingSchema)]
     public class PrinterSettings : XmlSerializable, ISectionPropElement, ICopyable
     {
         /// <summary>

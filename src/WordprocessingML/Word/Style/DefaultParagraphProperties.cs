@@ -14,17 +14,17 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
     public class DefaultParagraphProperties
         : XmlSerializable
     {
-        ParagraphProperties bpb;
+        Base.ParagraphProperties bpb;
 
         [XmlElement( "pPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public ParagraphProperties ParagraphProperties { get { return bpb; } set { bpb = value; } }
+        public Base.ParagraphProperties ParagraphProperties { get { return bpb; } set { bpb = value; } }
 
         public DefaultParagraphProperties()
             : base()
         {
             // Created eagerly so callers can set paragraph settings at once without checking for
             // null first.
-            ParagraphProperties = new ParagraphProperties();
+            ParagraphProperties = new Base.ParagraphProperties();
         }
     }
 }

@@ -96,7 +96,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
             }
             else
             {
-                ((prop as IRunPropElement) as IRunPropElement).Copy(element);
+                prop.Copy(element);
                 // False means the values were merged into the element already present.
                 return false;
             }

@@ -27,8 +27,8 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         string bpq;
         ST_OnOff? bpr;
         ST_OnOff? bps;
-        RunProperties bpt;
-        ParagraphProperties bpu;
+        Base.RunProperties bpt;
+        Base.ParagraphProperties bpu;
         TableProperties bpv;
         TableRowProperties bpw;
         TableCellProperties bpx;
@@ -60,10 +60,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         public ST_OnOff? CustomStyle { get { return bps; } set { bps = value; } }
 
         [XmlElement( "rPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public RunProperties RunProperties { get { return bpt; } set { bpt = value; } }
+        public Base.RunProperties RunProperties { get { return bpt; } set { bpt = value; } }
 
         [XmlElement( "pPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public ParagraphProperties ParagraphProperties { get { return bpu; } set { bpu = value; } }
+        public Base.ParagraphProperties ParagraphProperties { get { return bpu; } set { bpu = value; } }
 
         [XmlElement( "tblPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
         public TableProperties TableProperties { get { return bpv; } set { bpv = value; } }
@@ -75,10 +75,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         public TableCellProperties TableCellProperties { get { return bpx; } set { bpx = value; } }
 
         /// <summary>
-        /// XmlAnyElement lets the serializer accept any setting element in this namespace. The
-        /// one-per-type rule is kept by the Changing handler below.
+        /// The empty element name takes each setting's own element name. The one-per-type rule is
+        /// kept by the Changing handler below.
         /// </summary>
-        [XmlAnyElement( Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
+        [XmlElement( "" )]
         public XmlList<IStyleElement> StyleElements { get { return bpy; } set { bpy = value; } }
 
         [XmlElement( "tblStylePr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
@@ -127,7 +127,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
             // Each incoming object is checked only against the current contents. Two objects of
             // one type in the same batch are not compared with each other.
             foreach( var obj in args.Objects )
-                if( obj.GetType().IsInheritedFrom( typeof( IStyleElement ) ) )
+                if( typeof( IStyleElement ).IsAssignableFrom( obj.GetType() ) )
                 {
                     IStyleElement element;
                     if( ( element = StyleElements.FirstOrDefault( e => e.GetType() == obj.GetType() ) ) != null )

@@ -97,11 +97,25 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         /// </summary>
         public void Deserialize(Stream content)
         {
-            XmlSerializer serializer = new XmlSerializer(this.GetType());
-            // The as-cast yields null when the root is not a Styles, and the assignments that
-            // follow then throw.
-            Styles deserialized = serializer.Deserialize(content) as Styles;
-            
+            // Each child is read here in turn: XmlSerializer would take the end tag on which
+            // XmlSerializable.ReadXml leaves the reader for the end of styles and drop the rest.
+            var deserialized = new Styles();
+            using (XmlReader reader = XmlReader.Create(content))
+            {
+                reader.MoveToContent();
+                while (reader.Read())
+                {
+                    if (reader.NodeType != XmlNodeType.Element || reader.Depth != 1)
+                        continue;
+                    if (reader.LocalName == "docDefaults")
+                        (deserialized.DocumentDefaults = new DefaultStyles()).ReadXml(reader);
+                    else if (reader.LocalName == "latentStyles")
+                        (deserialized.LatenStyles = new LatentStyles()).ReadXml(reader);
+                    else if (reader.LocalName == "style")
+                        deserialized.ElementStyles.ReadXml(reader);
+                }
+            }
+
             this.DocumentDefaults = deserialized.DocumentDefaults;
             this.LatenStyles = deserialized.LatenStyles;
             this.ElementStyles = deserialized.ElementStyles;

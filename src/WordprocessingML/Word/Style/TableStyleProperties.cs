@@ -1,5 +1,4 @@
 using System;
-using DocumentFormat.OpenXml.Lite.IO;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.Helper;
 using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style;
@@ -7,8 +6,6 @@ using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Types;
 using System.Xml.Serialization;
 using System.Linq;
 using DocumentFormat.OpenXml.Lite.Xml;
-using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Paragraph;
-using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Run;
 using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table;
 using System.Collections.Generic;
 namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
@@ -121,7 +118,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
             IParagraphPropElement found = ParagraphProperties.FirstOrDefault(e => e.GetType() == element.GetType());
             if (found != null)
             {
-                (found as IRunPropElement).Copy(element);
+                found.Copy(element);
             }
             else
             {
@@ -218,7 +215,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
             // element whose type is already present throws OpenXmlException.
             foreach (IRunPropElement obj in args.Objects)
             {
-                if (obj.GetType().IsInheritedFrom(typeof(IRunPropElement)))
+                if (typeof(IRunPropElement).IsAssignableFrom(obj.GetType()))
                 {
                     var found = RunProperties.FirstOrDefault(e => e.GetType() == obj.GetType());
                     if (found != null)
@@ -236,7 +233,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
 
             foreach (IParagraphPropElement obj in args.Objects)
             {
-                if (obj.GetType().IsInheritedFrom(typeof(IParagraphPropElement)))
+                if (typeof(IParagraphPropElement).IsAssignableFrom(obj.GetType()))
                 {
                     var found = ParagraphProperties.FirstOrDefault(e => e.GetType() == obj.GetType());
                     if (found != null)
@@ -254,7 +251,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
 
             foreach (ITablePropElement obj in args.Objects)
             {
-                if (obj.GetType().IsInheritedFrom(typeof(ITablePropElement)))
+                if (typeof(ITablePropElement).IsAssignableFrom(obj.GetType()))
                 {
                     var found = TableProperties.FirstOrDefault(e => e.GetType() == obj.GetType());
                     if (found != null)
@@ -272,7 +269,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
 
             foreach (ITableRowPropElement obj in args.Objects)
             {
-                if (obj.GetType().IsInheritedFrom(typeof(ITableRowPropElement)))
+                if (typeof(ITableRowPropElement).IsAssignableFrom(obj.GetType()))
                 {
                     var found = TableRowProperties.FirstOrDefault(e => e.GetType() == obj.GetType());
                     if (found != null)
@@ -292,7 +289,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
             // place.
             foreach (ITableCellPropElement obj in args.Objects)
             {
-                if (obj.GetType().IsInheritedFrom(typeof(ITableCellPropElement)))
+                if (typeof(ITableCellPropElement).IsAssignableFrom(obj.GetType()))
                 {
                     var found = TableCellProperties.FirstOrDefault(e => e.GetType() == obj.GetType());
                     if (found != null)

@@ -26,7 +26,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style.StyleElements
             {
                 // Null, any length other than 8, or non-hex text throws ArgumentException. A
                 // default-constructed instance keeps null until a valid value is set.
-                if( value == null || value.Length != 8 || !value.ParseHexadecimalValue() )
+                if( value == null || value.Length != 8 || !Helpers.ParseHexadecimalValue( value ) )
                     throw new System.ArgumentException( "String: " + value + "is not a valid hexadecimal string or length is not 8!" );
                 this.value = value;
             }

@@ -1,4 +1,3 @@
-using DocumentFormat.OpenXml.Lite.IO;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table;
 using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Types;

@@ -47,7 +47,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.CellProperties
 
             foreach (var obj in args.Objects)
             {
-                if (obj.GetType().IsInheritedFrom(typeof(ITableCellPropElement)))
+                if (typeof(ITableCellPropElement).IsAssignableFrom(obj.GetType()))
                 {
                     // Matches on exact runtime type, so two Width elements conflict but different
                     // element kinds do not.

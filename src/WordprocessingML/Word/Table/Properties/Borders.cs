@@ -13,7 +13,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.Properties
     /// Defines the table border properties
     /// </summary>
     [XmlRoot("tblBorders", Namespace = Namespaces.P_W)]
-    public class Borders : ITablePropElement, ICopyable
+    public class Borders : XmlSerializable, ITablePropElement, ICopyable
     {
         /// <summary>
         /// Each field maps to one child element of tblBorders. A null field writes no element for

@@ -10,7 +10,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.Properties
     /// <summary>
     /// Defines Table Indent From Left Edge of Table Row
     /// </summary>
-    [XmlRoot("tblCellSpacing", Namespace = Namespaces.P_W)]
+    [XmlRoot("tblInd", Namespace = Namespaces.P_W)]
     public class Indent : XmlSerializable, ITablePropElement, ICopyable
     {
         /// <summary>

@@ -69,7 +69,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.Properties
 
             foreach (var obj in args.Objects)
             {
-                if (obj.GetType().IsInheritedFrom(typeof(ITablePropElement)))
+                if (typeof(ITablePropElement).IsAssignableFrom(obj.GetType()))
                 {
                     // The match compares exact runtime types. Two different classes that implement
                     // ITablePropElement never collide.

@@ -36,7 +36,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.RowProperties
 			if (args.Type == ListEventType.Remove) return;
 			foreach (var obj in args.Objects)
 			{
-				if (obj.GetType().IsInheritedFrom(typeof(ITableRowPropElement)))
+				if (typeof(ITableRowPropElement).IsAssignableFrom(obj.GetType()))
 				{
 					// Types are compared exactly, so two different subclasses of one setting are
 					// both allowed.

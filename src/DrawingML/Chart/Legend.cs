@@ -1,0 +1,44 @@
+using System.Xml.Serialization;
+using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Base;
+using DocumentFormat.OpenXml.Lite.DrawingML.Shape;
+using DocumentFormat.OpenXml.Lite.DrawingML.Text;
+using DocumentFormat.OpenXml.Lite.DrawingML.Types;
+using DocumentFormat.OpenXml.Lite.Shared;
+using DocumentFormat.OpenXml.Lite.Xml;
+
+namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart
+{
+    /// <summary>
+    /// 21.2.2.94 legend (Legend): where the legend is shown and how it looks.
+    /// </summary>
+    [XmlRoot("legend", Namespace = NamespaceConstants.CHART_NAMESPACE)]
+    public class Legend : XmlSerializable
+    {
+        [Optional]
+        [XmlElement("legendPos", Namespace = NamespaceConstants.CHART_NAMESPACE)]
+        public NullableValue<ST_LegendPos> Position { get; set; }
+
+        [Optional]
+        [XmlElement("layout", Namespace = NamespaceConstants.CHART_NAMESPACE)]
+        public Layout Layout { get; set; }
+
+        /// <summary>
+        /// Whether the legend may overlap the plot area.
+        /// </summary>
+        [Optional]
+        [XmlElement("overlay", Namespace = NamespaceConstants.CHART_NAMESPACE)]
+        public NullableValue<bool> Overlay { get; set; }
+
+        [Optional]
+        [XmlElement("spPr", Namespace = NamespaceConstants.CHART_NAMESPACE)]
+        public ShapeProperties ShapeProperties { get; set; }
+
+        [Optional]
+        [XmlElement("txPr", Namespace = NamespaceConstants.CHART_NAMESPACE)]
+        public TextProperties TextProperties { get; set; }
+
+        [Optional]
+        [XmlElement("extLst", Namespace = NamespaceConstants.CHART_NAMESPACE)]
+        public ExtensionList ExtensionList { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace DocumentFormat.OpenXml.Lite.DrawingML.Types
+{
+    /// <summary>
+    /// Blend mode of an effect.
+    /// </summary>
+    public enum ST_BlendMode
+    {
+        over,
+        mult,
+        screen,
+        darken,
+        lighten
+    }
+}

@@ -1,0 +1,26 @@
+namespace DocumentFormat.OpenXml.Lite.DrawingML.Types
+{
+    /// <summary>
+    /// Theme colour.
+    /// </summary>
+    public enum ST_SchemeColorVal
+    {
+        bg1,
+        tx1,
+        bg2,
+        tx2,
+        accent1,
+        accent2,
+        accent3,
+        accent4,
+        accent5,
+        accent6,
+        hlink,
+        folHlink,
+        phClr,
+        dk1,
+        lt1,
+        dk2,
+        lt2
+    }
+}
