@@ -26,11 +26,11 @@ namespace DocumentFormat.OpenXml.Lite.Extensions.WordprocessingML {
             }
             // The default content type ties the xlsx extension to the spreadsheet MIME type so the
             // package declares the embedded part.
-            ContentType.Default ct = new ContentType.Default() {
+            Core.ContentType.Default ct = new Core.ContentType.Default() {
                 Extension = "xlsx",
                 ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet"
             };
-            return DocumentManager.Instance.FindDocument<WordDocument>(doc.Id).AddEmbeddingFor(obj, embedding, Relationship.RelationshipURI.Package, ct);
+            return DocumentManager.Instance.FindDocument<WordDocument>(doc.Id).AddEmbeddingFor(obj, embedding, Core.Relationship.RelationshipURI.Package, ct);
         }
 
         /// <summary>
