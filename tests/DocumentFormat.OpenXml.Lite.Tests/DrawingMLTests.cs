@@ -1,19 +1,20 @@
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
-using DocumentFormat.OpenXml.Lite.DrawingML.Chart;
+using System.Xml;
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Axes;
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements;
-using DocumentFormat.OpenXml.Lite.DrawingML.Text;
+using DocumentFormat.OpenXml.Lite.DrawingML.Chart;
+using DocumentFormat.OpenXml.Lite.DrawingML.Shape;
 using DocumentFormat.OpenXml.Lite.DrawingML.Text.FillProperties;
+using DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties;
 using DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties;
+using DocumentFormat.OpenXml.Lite.DrawingML.Text;
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 using DocumentFormat.OpenXml.Lite.Shared;
 using Xunit;
-using ChartText = DocumentFormat.OpenXml.Lite.DrawingML.Chart.Text;
-using DocumentFormat.OpenXml.Lite.DrawingML.Shape;
-using System.Xml;
 using ChartPoint = DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements.Point;
+using ChartText = DocumentFormat.OpenXml.Lite.DrawingML.Chart.Text;
 using Path = DocumentFormat.OpenXml.Lite.DrawingML.Shape.Path;
 using ShapePoint = DocumentFormat.OpenXml.Lite.DrawingML.Shape.Point;
 
@@ -229,13 +230,21 @@ namespace DocumentFormat.OpenXml.Lite.Tests
         [Fact]
         public void ShapesWithPresetAndCustomGeometryAreWrittenAndReadBack()
         {
-            var preset = RoundTrip(NewShape(new PresetGeometry { ShapeType = ST_ShapeType.roundRect, AdjustValues = new AdjustValueList() }), out var presetXml);
+            var shape = NewShape(new PresetGeometry { ShapeType = ST_ShapeType.roundRect, AdjustValues = new AdjustValueList() });
+            var effects = new EffectList();
+            effects.Effects.Add(new OuterShadow { BlurRadius = 40000, ColorElement = new PresetColor { ColorValue = ST_PresetColorVal.black } });
+            shape.Properties.Effect = effects;
+            var preset = RoundTrip(shape, out var presetXml);
             Assert.Equal(new[] { "nvSpPr", "spPr" }, presetXml.Elements().Select(e => e.Name.LocalName));
-            Assert.Equal(new[] { "xfrm", "prstGeom", "solidFill" }, presetXml.Element(A + "spPr").Elements().Select(e => e.Name.LocalName));
+            Assert.Equal(new[] { "xfrm", "prstGeom", "solidFill", "effectLst" }, presetXml.Element(A + "spPr").Elements().Select(e => e.Name.LocalName));
+            Assert.Equal(A + "prstClr", presetXml.Descendants(A + "outerShdw").Single().Elements().Single().Name);
             Assert.Equal("roundRect", presetXml.Descendants(A + "prstGeom").Single().Attribute("prst").Value);
             Assert.Equal(ST_ShapeType.roundRect, ((PresetGeometry)preset.Properties.Geometry).ShapeType);
             Assert.Equal("Box", preset.NonVisualProperties.Properties.Name);
             Assert.Equal(4000, preset.Properties.Transform.Extent.ExtentWidth);
+            var shadow = (OuterShadow)((EffectList)preset.Properties.Effect).Effects.Single();
+            Assert.Equal(40000, shadow.BlurRadius);
+            Assert.Equal(ST_PresetColorVal.black, ((PresetColor)shadow.ColorElement).ColorValue);
 
             var custom = new CustomGeometry();
             var path = new Path { PathWidth = 100, PathHeight = 100 };

@@ -49,9 +49,9 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	}
 
 	/// <summary>
-	/// This class and the ones after it use the chart namespace, unlike Container and Effect above.
+	/// Grows or shrinks the alpha of an object by a radius.
 	/// </summary>
-	[XmlRoot("alphaOutset", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+	[XmlRoot("alphaOutset", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 	public class AlphaOutset : XmlSerializable, IContainerElement, IBlipElement
 	{
 		/// <summary>
@@ -68,7 +68,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 		}
 	}
 
-	[XmlRoot("blend", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+	[XmlRoot("blend", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 	public class Blend : XmlSerializable, IContainerElement, IBlipElement
 	{
 		/// <summary>
@@ -88,7 +88,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 		/// <summary>
 		/// Optional nested container; when null, blend has no child group.
 		/// </summary>
-		[XmlElement("cont", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+		[XmlElement("cont", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 		[Optional]
 		public Container Container
 		{
@@ -97,7 +97,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 		}
 	}
 
-	[XmlRoot("fill", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+	[XmlRoot("fill", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 	public class Fill : XmlSerializable, IContainerElement, IBlipElement
 	{
 		/// <summary>
@@ -105,7 +105,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 		/// </summary>
 		private IFillProperty _container;
 
-		[XmlElement("", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+		[XmlElement("", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 		public IFillProperty Container
 		{
 			get { return _container; }
@@ -113,7 +113,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 		}
 	}
 
-	[XmlRoot("glow", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+	[XmlRoot("glow", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 	public class Glow : XmlSerializable, IContainerElement, IBlipElement
 	{
 		private int? _rad;
@@ -130,7 +130,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 			set { _rad = value; }
 		}
 
-		[XmlElement("", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+		[XmlElement("", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 		public IColorElement ColorElement
 		{
 			get { return _colorElement; }
@@ -138,7 +138,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 		}
 	}
 
-	[XmlRoot("innerShdw", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+	[XmlRoot("innerShdw", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 	public class InnerShadow : XmlSerializable, IContainerElement, IBlipElement
 	{
 		/// <summary>
@@ -173,7 +173,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 			set { _dir = value; }
 		}
 
-		[XmlElement("", Namespace = DrawingMLConsts.DrawingChartNamespaceURI)]
+		[XmlElement("", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 		public IColorElement ColorElement
 		{
 			get { return _colorElement; }

@@ -7,10 +7,10 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	using DocumentFormat.OpenXml.Lite.Xml;
 
 	/// <summary>
-	/// Shadow cast outside the shape, written as an outerShdw element in the chart namespace. It
+	/// Shadow cast outside the shape, written as an outerShdw element in the DrawingML namespace. It
 	/// can sit in a Blip's element list because it implements IBlipElement.
 	/// </summary>
-	[XmlRootAttribute("outerShdw", Namespace="http://schemas.openxmlformats.org/drawingml/2006/chart")]
+	[XmlRootAttribute("outerShdw", Namespace="http://schemas.openxmlformats.org/drawingml/2006/main")]
 	public class OuterShadow : XmlSerializable, 
 		IContainerElement,
 		IBlipElement
@@ -94,7 +94,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 		/// The element name is left empty, so the child element's name depends on the concrete
 		/// colour type that is assigned.
 		/// </summary>
-		[XmlElement("", Namespace="http://schemas.openxmlformats.org/drawingml/2006/chart")]
+		[XmlElement("", Namespace="http://schemas.openxmlformats.org/drawingml/2006/main")]
 		public IColorElement ColorElement
 		{
 			get;

@@ -10,7 +10,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	/// Shadow chosen from a preset kind, written as prstShdw. Only distance, direction and colour
 	/// can be set on it.
 	/// </summary>
-	[XmlRootAttribute("prstShdw", Namespace="http://schemas.openxmlformats.org/drawingml/2006/chart")]
+	[XmlRootAttribute("prstShdw", Namespace="http://schemas.openxmlformats.org/drawingml/2006/main")]
 	public class PresetShadow : XmlSerializable, 
 		IContainerElement,
 		IBlipElement
@@ -43,7 +43,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 		/// The element name is empty here as well, so the tag comes from the colour object that is
 		/// assigned.
 		/// </summary>
-		[XmlElement("", Namespace="http://schemas.openxmlformats.org/drawingml/2006/chart")]
+		[XmlElement("", Namespace="http://schemas.openxmlformats.org/drawingml/2006/main")]
 		public IColorElement ColorElement
 		{
 			get;

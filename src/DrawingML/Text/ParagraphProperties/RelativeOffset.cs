@@ -9,7 +9,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	/// <summary>
 	/// Offset written as relOff with tx and ty attributes. Either attribute may be unset.
 	/// </summary>
-	[XmlRootAttribute("relOff", Namespace="http://schemas.openxmlformats.org/drawingml/2006/chart")]
+	[XmlRootAttribute("relOff", Namespace="http://schemas.openxmlformats.org/drawingml/2006/main")]
 	public class RelativeOffset : XmlSerializable, 
 		IContainerElement,
 		IBlipElement

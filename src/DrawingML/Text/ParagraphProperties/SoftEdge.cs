@@ -9,7 +9,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	/// <summary>
 	/// Soft edge effect written as softEdge. It can be added to a Blip's element list.
 	/// </summary>
-	[XmlRootAttribute("softEdge", Namespace="http://schemas.openxmlformats.org/drawingml/2006/chart")]
+	[XmlRootAttribute("softEdge", Namespace="http://schemas.openxmlformats.org/drawingml/2006/main")]
 	public class SoftEdge : XmlSerializable, 
 		IContainerElement,
 		IBlipElement

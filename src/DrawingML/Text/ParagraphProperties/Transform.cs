@@ -10,7 +10,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	/// Scale, skew and shift written as xfrm. The sx, sy, kx and ky attributes share their names
 	/// with those on OuterShadow.
 	/// </summary>
-	[XmlRootAttribute("xfrm", Namespace="http://schemas.openxmlformats.org/drawingml/2006/chart")]
+	[XmlRootAttribute("xfrm", Namespace="http://schemas.openxmlformats.org/drawingml/2006/main")]
 	public class Transform : XmlSerializable, 
 		IContainerElement,
 		IBlipElement
