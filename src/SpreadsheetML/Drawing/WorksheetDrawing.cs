@@ -24,17 +24,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Drawing
         /// </summary>
         public byte[] Serialize()
         {
-            var ns = new XmlSerializerNamespaces();
-            ns.Add("xdr", Constants.SpreadsheetDrawingNamespace);
-            ns.Add("a", Namespace.DrawingML);
-            using (var stream = new MemoryStream())
-            {
-                using (var writer = new StreamWriter(stream, Encoding.UTF8))
-                {
-                    new XmlSerializer(GetType()).Serialize(writer, this, ns);
-                    return stream.ToArray();
-                }
-            }
+            return PartXml.Serialize(this, "xdr", "a", Namespace.DrawingML);
         }
 
         /// <summary>
@@ -42,11 +32,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Drawing
         /// </summary>
         public void Deserialize(Stream content)
         {
-            using (var reader = XmlReader.Create(content))
-            {
-                reader.MoveToContent();
-                this.ReadXml(reader);
-            }
+            PartXml.Deserialize(this, content);
         }
     }
 }

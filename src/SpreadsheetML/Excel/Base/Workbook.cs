@@ -96,17 +96,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Base
         /// </summary>
         public byte[] Serialize()
         {
-            var ns = new XmlSerializerNamespaces();
-            ns.Add("", Constants.SpreadSheetMLMainNamespace);
-            ns.Add("r", Constants.OfficeDocumentRelationshipsNamespace);
-            using (var stream = new MemoryStream())
-            {
-                using (var writer = new StreamWriter(stream, Encoding.UTF8))
-                {
-                    new XmlSerializer(GetType()).Serialize(writer, this, ns);
-                    return stream.ToArray();
-                }
-            }
+            return PartXml.Serialize(this, "", "r", Constants.OfficeDocumentRelationshipsNamespace);
         }
 
         /// <summary>
@@ -114,11 +104,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Base
         /// </summary>
         public void Deserialize(Stream content)
         {
-            using (var reader = XmlReader.Create(content))
-            {
-                reader.MoveToContent();
-                this.ReadXml(reader);
-            }
+            PartXml.Deserialize(this, content);
         }
     }
 }

@@ -47,16 +47,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.StyleElements
         /// </summary>
         public byte[] Serialize()
         {
-            var ns = new XmlSerializerNamespaces();
-            ns.Add("", "http://schemas.openxmlformats.org/spreadsheetml/2006/main");
-            using (var stream = new MemoryStream())
-            {
-                using (var writer = new StreamWriter(stream, Encoding.UTF8))
-                {
-                    new XmlSerializer(GetType()).Serialize(writer, this, ns);
-                    return stream.ToArray();
-                }
-            }
+            return PartXml.Serialize(this, "");
         }
 
         /// <summary>
@@ -64,11 +55,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.StyleElements
         /// </summary>
         public void Deserialize(Stream content)
         {
-            using (var reader = XmlReader.Create(content))
-            {
-                reader.MoveToContent();
-                this.ReadXml(reader);
-            }
+            PartXml.Deserialize(this, content);
         }
     }
 }
