@@ -310,7 +310,9 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
 
         public string CreatePictureElementFor(ISerializable obj, Image image)
         {
-            ContentTypeManager.CreateDefaultForImage(image);
+            // One Default per extension, so a second picture of a type adds none.
+            if (!ContentTypeManager.Defaults.Any(d => d.Extension == image.ContentType))
+                ContentTypeManager.CreateDefaultForImage(image);
             Directory root = DocumentFS.GetSandbox(Id);
             if (!root.ExistsDirectory("word/media"))
                 root.CreateDirectory("word/media");

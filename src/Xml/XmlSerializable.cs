@@ -70,6 +70,11 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                         // written by WriteXml; integer parses use the current culture.
                         prop.SetValue(this, double.Parse(value, CultureInfo.InvariantCulture), null);
                     }
+                    else if (prop.PropertyType == typeof(DateTime) || (prop.PropertyType.GetGenericArguments().Length > 0 && prop.PropertyType.GetGenericArguments()[0] == typeof(DateTime)))
+                    {
+                        // xsd:dateTime, such as w:date="2024-05-01T10:00:00Z".
+                        prop.SetValue(this, XmlConvert.ToDateTime(value, XmlDateTimeSerializationMode.RoundtripKind), null);
+                    }
                     else if (prop.PropertyType == typeof(bool) || (prop.PropertyType.GetGenericArguments().Length > 0 && prop.PropertyType.GetGenericArguments()[0] == typeof(bool)))
                     {
                         // Booleans are true for "1", "true" and "on" (ST_OnOff); any other value gives
@@ -341,6 +346,10 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                             else if (value is bool)
                             {
                                 writer.WriteAttributeString(a.AttributeName, a.Namespace, ((bool)value) ? "1" : "0");
+                            }
+                            else if (value is DateTime)
+                            {
+                                writer.WriteAttributeString(a.AttributeName, a.Namespace, XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.RoundtripKind));
                             }
                             else
                             {

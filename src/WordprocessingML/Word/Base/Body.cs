@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Xml.Serialization;
 using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Shared;
 using DocumentFormat.OpenXml.Lite.Xml;
@@ -5,16 +6,27 @@ using DocumentFormat.OpenXml.Lite.Xml;
 namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Base
 {
     /// <summary>
-    /// The document body (w:body): its paragraphs, then the properties of its last section.
+    /// The document body (w:body): its paragraphs and tables in document order, then the
+    /// properties of its last section.
     /// </summary>
     [XmlRoot("body", Namespace = SchemasDefinition.WordpocessingSchema)]
     public class Body : XmlSerializable
     {
         /// <summary>
-        /// Gets or sets the paragraphs.
+        /// Gets or sets the paragraphs and tables, in document order.
         /// </summary>
-        [XmlElement("p", Namespace = SchemasDefinition.WordpocessingSchema)]
-        public XmlList<Paragraph> Paragraphs { get; set; }
+        [XmlElement("")]
+        public XmlList<IBodyElement> Elements { get; set; }
+
+        /// <summary>
+        /// Gets the paragraphs of Elements; adding, inserting, replacing or removing one here
+        /// changes Elements.
+        /// </summary>
+        [XmlIgnore]
+        public IList<Paragraph> Paragraphs
+        {
+            get { return new BodyParagraphs(Elements); }
+        }
 
         /// <summary>
         /// Gets or sets the section properties; null leaves them out.
@@ -25,7 +37,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Base
 
         public Body()
         {
-            Paragraphs = new XmlList<Paragraph>();
+            Elements = new XmlList<IBodyElement>();
         }
     }
 }

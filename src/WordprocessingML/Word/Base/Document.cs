@@ -81,6 +81,14 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Base
             return DocumentManager.Instance.FindDocument<WordDocument>(Id).CreatePictureElementFor(obj, image);
         }
 
+        /// <summary>
+        /// Returns the part that the relationship id of the part obj points at, such as an Image or a ChartSpace.
+        /// </summary>
+        public T FindElementFor<T>(ISerializable obj, string relationshipId)
+        {
+            return DocumentManager.Instance.FindDocument<WordDocument>(Id).FindElementFor<T>(obj, relationshipId);
+        }
+
         public byte[] Serialize()
         {
             return PartXml.Serialize(this, "document");

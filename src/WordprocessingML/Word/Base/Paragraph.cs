@@ -8,7 +8,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Base
     /// A paragraph (w:p): its properties, then its runs.
     /// </summary>
     [XmlRoot("p", Namespace = SchemasDefinition.WordpocessingSchema)]
-    public class Paragraph : XmlSerializable
+    public class Paragraph : XmlSerializable, IBodyElement
     {
         /// <summary>
         /// Gets or sets the paragraph properties; null leaves them out.

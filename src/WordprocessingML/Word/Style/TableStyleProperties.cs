@@ -19,6 +19,13 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
     {
         private ST_TblStyleOverrideType type;
 
+        [XmlAttribute("type",  Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public ST_TblStyleOverrideType Type
+        {
+            get { return type; }
+            set { type = value; }
+        }
+
         private XmlList<IRunPropElement> runProperties;
         /// <summary>
         /// Lists stay null until the first Add call, so an override with no run properties writes
@@ -61,13 +68,6 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         {
             get { return tableCellProperties; }
             set { tableCellProperties = value; }
-        }
-
-        [XmlAttribute("type",  Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public ST_TblStyleOverrideType Type
-        {
-            get { return type; }
-            set { type = value; }
         }
 
         public TableStyleProperties()

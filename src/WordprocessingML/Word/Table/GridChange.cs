@@ -21,7 +21,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table
         [XmlAttribute("id", Namespace = Namespaces.WordProcessingMLNamespace, Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         public int Id { get; set; }
 
-        [XmlElement]
+        [XmlElement("tblGrid", Namespace = Namespaces.WordProcessingMLNamespace)]
         public TableGrid Grid { get { return grid; } 
             // Passes the current DocumentId down to the grid, so DocumentId should be set before
             // Grid. Assigning null throws.

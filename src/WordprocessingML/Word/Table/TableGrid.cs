@@ -20,6 +20,13 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table
         [XmlElement("gridCol", Namespace = Namespaces.WordProcessingMLNamespace)]
         public XmlList<GridColumn> Columns { get; set; }
 
+        /// <summary>
+        /// Gets or sets the recorded earlier grid; null leaves it out.
+        /// </summary>
+        [Optional]
+        [XmlElement("tblGridChange", Namespace = Namespaces.WordProcessingMLNamespace)]
+        public GridChange Change { get; set; }
+
         public TableGrid()
         {
             Columns = new XmlList<GridColumn>();

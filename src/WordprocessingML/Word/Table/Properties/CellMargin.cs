@@ -17,7 +17,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.Properties
     // right 	      |Optional   |A definition for the default margin to be applied to the right edge of all cells in this table.
     // top 	          |Optional   |A definition for the default margin to be applied to the top edge of all cells in this table.
     [XmlRoot("tblCellMar", Namespace = Namespaces.P_W)]
-    internal class CellMargin : XmlSerializable, ITablePropElement, ICopyable
+    public class CellMargin : XmlSerializable, ITablePropElement, ICopyable
     {
         /// <summary>
         /// A null margin writes no child element for that edge.

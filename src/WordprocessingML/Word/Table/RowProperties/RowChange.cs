@@ -2,6 +2,7 @@ using DocumentFormat.OpenXml.Lite.Core;
 using DocumentFormat.OpenXml.Lite.Helper;
 using DocumentFormat.OpenXml.Lite.Shared;
 using DocumentFormat.OpenXml.Lite.Xml;
+using System;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -13,8 +14,17 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.RowProperties
 	/// Holds the earlier row settings recorded for a tracked change, serialized as trPrChange.
 	/// </summary>
 	[XmlRoot("trPrChange", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
-	public class RowChange
+	public class RowChange : XmlSerializable, ITableRowPropElement, ICopyable
 	{
+		[XmlAttribute("id", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified)]
+		public int Id { get; set; }
+
+		[XmlAttribute("author", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified)]
+		public string Author { get; set; }
+
+		[XmlAttribute("date", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified)]
+		public DateTime Date { get; set; }
+
 		[XmlElement("trPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
 		public XmlList<ITableRowPropElement> Properties { get; set; }
 		/// <summary>
@@ -48,6 +58,20 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.RowProperties
 						throw new OpenXmlException("Element with the same type (" + found.GetType().ToString() + ") already added to list: " + this.Properties.ToString());
 					}
 				}
+			}
+		}
+		/// <summary>
+		/// Copies the attributes and takes the source's Properties list; any other argument type
+		/// is ignored.
+		/// </summary>
+		public void Copy(object obj)
+		{
+			if (obj is RowChange)
+			{
+				Id = (obj as RowChange).Id;
+				Author = (obj as RowChange).Author;
+				Date = (obj as RowChange).Date;
+				Properties = (obj as RowChange).Properties;
 			}
 		}
 	}

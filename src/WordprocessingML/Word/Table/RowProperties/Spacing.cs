@@ -16,11 +16,11 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.RowProperties
 	{
 
 		[Optional]
-		[XmlAttribute("val", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified)]
+		[XmlAttribute("w", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified)]
 		public int? Value { get; set; }
 
 		[Optional]
-		[XmlAttribute("hRule", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified)]
+		[XmlAttribute("type", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified)]
 		public ST_TblWidth? Type { get; set; }
 		/// <summary>
 		/// Copies the value and its unit type together. Any other argument type is ignored.
