@@ -77,28 +77,6 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML
         }
 
         /// <summary>
-        /// Resolves a relationship id in the part holding obj to the part it targets, cast to T.
-        /// </summary>
-        public T FindElementFor<T>(object obj, string relationshipId)
-        {
-            Directory dir = DocumentFS.GetSandbox(Id);
-            var file = dir.GetFilesRecursive().FirstOrDefault(f => f.Object == obj);
-            if (file == null)
-                throw new NullReferenceException("Cannot find object!");
-            file = dir.GetFilesRecursive().FirstOrDefault(f => f.Name == (file.Name + ".rels"));
-            if (file == null)
-                throw new NullReferenceException("Cannot find object!");
-            string path = (file.Object as RelationshipManager).RelationshipTags.FirstOrDefault(r => r.Id == relationshipId)?.Target;
-            if (path == null || path == String.Empty)
-                throw new NullReferenceException("Cannot find object!");
-            // Targets are relative to the part's folder, the parent of its _rels folder.
-            ISerializable returnObj = dir.GetFile(Directory.Combine(file.Parent.Parent, path)).Object;
-            if (!(returnObj is T))
-                throw new ArgumentException("Invalid object type: " + typeof(T).ToString() + ".");
-            return (T)returnObj;
-        }
-
-        /// <summary>
         /// Builds the minimal package: a workbook without sheets, its styles with the default
         /// font, fills, border and cell format, the relationships and content types.
         /// </summary>

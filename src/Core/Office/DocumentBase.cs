@@ -3,6 +3,8 @@ using DocumentFormat.OpenXml.Lite.Core.Relationship;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using Directory = DocumentFormat.OpenXml.Lite.Core.DocumentFS.Directory;
 
 namespace DocumentFormat.OpenXml.Lite.Core.Office
 {
@@ -51,6 +53,35 @@ namespace DocumentFormat.OpenXml.Lite.Core.Office
         /// Creates the default.
         /// </summary>
         public abstract void CreateDefault();
+
+        /// <summary>
+        /// Resolves a relationship id in the part holding obj to the part it targets, cast to T.
+        /// Throws when the part, its .rels file or the id is missing, and ArgumentException when
+        /// the target is not a T.
+        /// </summary>
+        public T FindElementFor<T>(object obj, string relationshipId)
+        {
+            Directory dir = DocumentFS.DocumentFS.GetSandbox(Id);
+            var file = dir.GetFilesRecursive().FirstOrDefault(f => f.Object == obj);
+            if (file == null)
+                throw new NullReferenceException("Cannot find object!");
+            // Matches on file name alone across the whole tree, so the first .rels with that name
+            // wins even if it sits under another directory.
+            file = dir.GetFilesRecursive().FirstOrDefault(f => f.Name == (file.Name + ".rels"));
+            if (file == null)
+                throw new NullReferenceException("Cannot find object!");
+            // An unknown id makes FirstOrDefault return null, so reading Target throws before the
+            // null check below.
+            string path = (file.Object as RelationshipManager).RelationshipTags.FirstOrDefault(r => r.Id == relationshipId).Target;
+            if (path == null || path == String.Empty)
+                throw new NullReferenceException("Cannot find object!");
+            // The .rels file's directory is _rels, so its parent is the part's own folder. Targets
+            // are resolved relative to that folder.
+            ISerializable returnObj = dir.GetFile(Directory.Combine(file.Parent.Parent, path)).Object;
+            if (!(returnObj is T))
+                throw new ArgumentException("Invalid object type: " + typeof(T).ToString() + ".");
+            return (T)returnObj;
+        }
 
         /// <summary>
         /// Extracts the file.

@@ -91,7 +91,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Base
 
         public byte[] Serialize()
         {
-            return PartXml.Serialize(this, "document");
+            return PartXml.Serialize(this, "w", "r", SchemasDefinition.OfficeDocRelationship);
         }
 
         public void Deserialize(Stream content)
