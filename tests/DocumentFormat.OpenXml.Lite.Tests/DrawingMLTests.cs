@@ -57,7 +57,7 @@ namespace DocumentFormat.OpenXml.Lite.Tests
         /// The chart a caller builds: a title, a clustered bar chart with two series, a category
         /// and a value axis that cross each other, and a legend.
         /// </summary>
-        static ChartSpace BarChartSpace()
+        internal static ChartSpace BarChartSpace()
         {
             var bar = new BarChart
             {

@@ -1,11 +1,9 @@
-using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Xml.Linq;
 using DocumentFormat.OpenXml.Lite.Core.Office;
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart;
-using DocumentFormat.OpenXml.Lite.DrawingML.Chart.Axes;
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements;
 using DocumentFormat.OpenXml.Lite.DrawingML.Shape;
 using DocumentFormat.OpenXml.Lite.DrawingML.Text;
@@ -18,8 +16,6 @@ using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Base;
 using DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Types;
 using Xunit;
 using Chart = DocumentFormat.OpenXml.Lite.DrawingML.Chart.Chart;
-using ChartPoint = DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements.Point;
-using ChartText = DocumentFormat.OpenXml.Lite.DrawingML.Chart.Text;
 using Extent = DocumentFormat.OpenXml.Lite.WordprocessingML.Drawing.Extent;
 using Paragraph = DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Base.Paragraph;
 using Run = DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Base.Run;
@@ -102,71 +98,6 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             }
         }
 
-        static BarSeries Series(uint index, string name, string colour, params double[] values)
-        {
-            var labels = new StringLiteral { PointCount = new RequiredValue<uint>(3) };
-            var numbers = new NumberLiteral { PointCount = new RequiredValue<uint>((uint)values.Length) };
-            for (int i = 0; i < values.Length; i++)
-            {
-                labels.Points.Add(new ChartPoint { Index = (uint)i, Value = new SimpleText("Q" + (i + 1)) });
-                numbers.Points.Add(new ChartPoint { Index = (uint)i, Value = new SimpleText(values[i].ToString(CultureInfo.InvariantCulture)) });
-            }
-            return new BarSeries
-            {
-                Index = new RequiredValue<uint>(index),
-                Order = new RequiredValue<uint>(index),
-                Text = new ChartText { Value = new SimpleText(name) },
-                Categories = new XValue { Element = labels },
-                Values = new Value { Val = numbers },
-                // Without a theme part LibreOffice has no automatic series colours.
-                ShapeProperties = new ShapeProperties { Fill = new SolidFill { ColorElement = new RbgColorHexVariant { Value = colour } } },
-            };
-        }
-
-        /// <summary>A titled clustered column chart with a legend and two series of three values.</summary>
-        static ChartSpace BarChartSpace()
-        {
-            var bar = new BarChart
-            {
-                Direction = new NullableValue<ST_BarDir>(ST_BarDir.col),
-                Grouping = new NullableValue<ST_BarGrouping>(ST_BarGrouping.clustered),
-                Axis1Id = new RequiredValue<uint>(10),
-                Axis2Id = new RequiredValue<uint>(20),
-            };
-            bar.Series.Add(Series(0, "North", "4472C4", 1, 2.5, 3));
-            bar.Series.Add(Series(1, "South", "ED7D31", 4, 5, 6.25));
-            var plot = new PlotArea { Layout = new Layout() };
-            plot.Charts.Add(bar);
-            plot.Axes.Add(new CategoryAxis
-            {
-                AxisId = new RequiredValue<int>(10),
-                Scaling = new Scaling { Orientation = new NullableValue<ST_Orientation>(ST_Orientation.minMax) },
-                AxisPosition = new RequiredValue<ST_AxPos>(ST_AxPos.b),
-                CrossAxesId = new RequiredValue<uint>(20),
-            });
-            plot.Axes.Add(new ValueAxis
-            {
-                AxisId = new RequiredValue<int>(20),
-                Scaling = new Scaling { Orientation = new NullableValue<ST_Orientation>(ST_Orientation.minMax) },
-                AxisPosition = new RequiredValue<ST_AxPos>(ST_AxPos.l),
-                CrossAxesId = new RequiredValue<uint>(10),
-                CrossBetween = new RequiredValue<ST_CrossBetween>(ST_CrossBetween.between),
-            });
-            var title = new TextProperties { BodyProperties = new BodyProperties() };
-            title.Paragraphs.Add(new DrawingML.Text.Paragraph());
-            title.Paragraphs[0].Elements.Add(new DrawingML.Text.Run { Text = new SimpleText("Sales") });
-            return new ChartSpace
-            {
-                Chart = new Chart
-                {
-                    Title = new Title { Text = new ChartText { RichText = title }, Overlay = new NullableValue<bool>(false) },
-                    PlotArea = plot,
-                    Legend = new Legend { Position = new NullableValue<ST_LegendPos>(ST_LegendPos.r) },
-                    PlotVisibleOnly = new NullableValue<bool>(true),
-                },
-            };
-        }
-
         /// <summary>Builds the document of jobs 7 and 8: a PNG picture, then a bar chart.</summary>
         static Document PictureAndChart(out string imageId, out string chartId)
         {
@@ -185,7 +116,7 @@ namespace DocumentFormat.OpenXml.Lite.Tests
                 },
             };
             doc.Body.Paragraphs.Add(Floating(1, 1800000, 1800000, PIC.NamespaceName, picture));
-            chartId = doc.CreateChartElement(BarChartSpace());
+            chartId = doc.CreateChartElement(DrawingMLTests.BarChartSpace());
             doc.Body.Paragraphs.Add(Floating(2, 5400000, 3200000, C.NamespaceName, new Chart { RelationshipId = chartId }));
             return doc;
         }
@@ -245,7 +176,7 @@ namespace DocumentFormat.OpenXml.Lite.Tests
         {
             Document read = DocumentManager.Instance.OpenWordDocument(Save(PictureAndChart(out _, out _)));
             string imageId = read.CreatePictureElementFor(read, new Image(Png, ImageType.PNG));
-            string chartId = read.CreateChartElement(BarChartSpace());
+            string chartId = read.CreateChartElement(DrawingMLTests.BarChartSpace());
             var stream = Save(read);
 
             var rels = Part(stream, "word/_rels/document.xml.rels").Root.Elements().ToDictionary(e => e.Attribute("Id").Value, e => e.Attribute("Target").Value);
