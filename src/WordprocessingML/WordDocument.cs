@@ -182,7 +182,9 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
         // returns relationship id for embedded file
         public string AddEmbeddingFor(ISerializable obj, Embedding em, RelationshipURI relUri, Default def)
         {
-            ContentTypeManager.Defaults.Add(def);
+            // One Default per extension, so a second embedding of a type adds none.
+            if (!ContentTypeManager.Defaults.Any(d => d.Extension == def.Extension))
+                ContentTypeManager.Defaults.Add(def);
             Directory root = DocumentFS.GetSandbox(Id);
             if (!root.ExistsDirectory("word/embeddings"))
                 root.CreateDirectory("word/embeddings");

@@ -1,4 +1,5 @@
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using DocumentFormat.OpenXml.Lite.Core.Office;
 using DocumentFormat.OpenXml.Lite.Extensions.WordprocessingML;
@@ -11,7 +12,7 @@ namespace DocumentFormat.OpenXml.Lite.Tests
     public class EmbeddingTests
     {
         [Fact]
-        public void Job17_WorkbookEmbeddedInDocumentIsReadBackAfterReopening()
+        public void Job17_TwoWorkbooksEmbeddedInDocumentAreReadBackUnderOneXlsxDefault()
         {
             var wb = DocumentManager.Instance.CreateExcelDocument();
             var ws = wb.AddWorksheet("Data");
@@ -21,14 +22,23 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             Document doc = DocumentManager.Instance.CreateWordDocument();
             doc.Body.Paragraphs.Add(new Paragraph());
             string relId = doc.AddWorkbookFor(doc, wb, "Book1.xlsx");
+            var wb2 = DocumentManager.Instance.CreateExcelDocument();
+            wb2.AddWorksheet("Other").CreateCell(1, 1).Value = new SimpleText("7");
+            string relId2 = doc.AddWorkbookFor(doc, wb2, "Book2.xlsx");
             var stream = new MemoryStream();
             doc.Save(stream);
+            stream.Position = 0;
+
+            using (var zip = new ZipArchive(stream, ZipArchiveMode.Read, true))
+            using (var reader = new StreamReader(zip.GetEntry("[Content_Types].xml").Open()))
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(reader.ReadToEnd(), "Extension=\"xlsx\""));
             stream.Position = 0;
 
             Document back = DocumentManager.Instance.OpenWordDocument(stream);
             var sheet = back.GetEmbeddedWorkbookFor(back, relId).Worksheets.Single();
             Assert.Equal("42", sheet.Data[1][1].Value.Value);
             Assert.Equal("A1*2", sheet.Data[2][1].Formula.Value);
+            Assert.Equal("7", back.GetEmbeddedWorkbookFor(back, relId2).Worksheets.Single().Data[1][1].Value.Value);
         }
     }
 }
