@@ -1,5 +1,4 @@
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using DocumentFormat.OpenXml.Lite.Core.Office;
 using DocumentFormat.OpenXml.Lite.Extensions.WordprocessingML;
@@ -25,13 +24,9 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             var wb2 = DocumentManager.Instance.CreateExcelDocument();
             wb2.AddWorksheet("Other").CreateCell(1, 1).Value = new SimpleText("7");
             string relId2 = doc.AddWorkbookFor(doc, wb2, "Book2.xlsx");
-            var stream = new MemoryStream();
-            doc.Save(stream);
-            stream.Position = 0;
+            var stream = WordDrawingTests.Save(doc);
 
-            using (var zip = new ZipArchive(stream, ZipArchiveMode.Read, true))
-            using (var reader = new StreamReader(zip.GetEntry("[Content_Types].xml").Open()))
-                Assert.Single(System.Text.RegularExpressions.Regex.Matches(reader.ReadToEnd(), "Extension=\"xlsx\""));
+            Assert.Single(WordDrawingTests.Part(stream, "[Content_Types].xml").Root.Elements(), e => (string)e.Attribute("Extension") == "xlsx");
             stream.Position = 0;
 
             Document back = DocumentManager.Instance.OpenWordDocument(stream);

@@ -72,7 +72,7 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             return doc.Body.Paragraphs[paragraph].Runs[0].Elements.OfType<Drawing>().Single().Anchor;
         }
 
-        static MemoryStream Save(Document doc)
+        internal static MemoryStream Save(Document doc)
         {
             var stream = new MemoryStream();
             doc.Save(stream);
@@ -80,7 +80,7 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             return stream;
         }
 
-        static XDocument Part(Stream package, string name)
+        internal static XDocument Part(Stream package, string name)
         {
             using (var zip = new ZipArchive(package, ZipArchiveMode.Read, true))
             using (var s = zip.GetEntry(name).Open())
