@@ -95,14 +95,21 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             Assert.Equal("word/media/image1.png", file.GetXmlPath());
             Assert.Equal("../media/image1.png", Directory.Combine(file, rels));
             Assert.Equal("word/media/image1.png", Directory.Combine(rels, "../media/image1.png"));
+            // A sibling directory whose name starts like the file's.
+            Assert.Equal("../image1.png", Directory.Combine(file, sandbox.CreateDirectory("word/media/image")));
             Assert.Throws<OpenXmlException>(() => sandbox.CreateFile("word/media/image1.png", null));
 
             Assert.False(sandbox.RemoveFile("word/media/nothere.png"));
             Assert.True(sandbox.RemoveFile("word/media/image1.png"));
             Assert.False(sandbox.ExistsFile("word/media/image1.png"));
             Assert.Throws<FileNotFoundException>(() => sandbox.GetFile("word/media/image1.png"));
-            Assert.True(sandbox.RemoveDirectory("word/media"));
-            Assert.False(sandbox.RemoveDirectory("word/media"));
+            // A moved directory keeps its files.
+            sandbox.CreateFile("word/media/image2.png", null);
+            Assert.True(DocumentFS.Move("/" + id + "/word/media", "/" + id + "/word/pictures"));
+            Assert.Equal("word/pictures/image2.png", sandbox.GetFile("word/pictures/image2.png").GetXmlPath());
+            Assert.False(sandbox.ExistsDirectory("word/media"));
+            Assert.True(sandbox.RemoveDirectory("word/pictures"));
+            Assert.False(sandbox.RemoveDirectory("word/pictures"));
         }
 
         [Fact]

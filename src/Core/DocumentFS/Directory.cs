@@ -135,7 +135,7 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
             {
                 // Duplicate names throw instead of replacing the existing file.
                 if (this.files.Any(f => f.Name == name))
-                    throw new OpenXmlException("File already exists: " + this.Parent.GetPath() + name);
+                    throw new OpenXmlException("File already exists: " + this.GetPath() + name);
 
                 File file = new File(name, this, obj);
                 this.files.Add(file);
@@ -171,10 +171,8 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
             }
             else
             {
-                // The message uses the parent's path, so on the root (whose Parent is null) this
-                // line would throw a NullReferenceException instead.
                 if (this.directories.Any(d => d.Name == name))
-                    throw new OpenXmlException("Directory already exists: " + this.Parent.GetPath() + name);
+                    throw new OpenXmlException("Directory already exists: " + this.GetPath() + name);
 
                 Directory directory = new Directory(name, this);
                 this.directories.Add(directory);
@@ -457,9 +455,9 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
                 common += targetPath[i];
             }
 
+            // The common prefix may end inside a name; it is cut back to its last complete segment.
+            common = common.Substring(0, common.LastIndexOf('/') + 1);
             Directory commonDirectory = DocumentFS.Root;
-            // The common prefix may end inside a name; only complete segments are looked up, and a
-            // partial last segment would fail GetDirectory.
             string[] dirs = common.Split('/');
 
             foreach (string dir in dirs)

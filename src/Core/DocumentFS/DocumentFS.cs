@@ -59,10 +59,19 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
                 Directory s_d = GetDirectory(string.Join("/", s_parts.Take(s_parts.Length - 1)));
                 Directory d_d = GetDirectory(string.Join("/", d_parts.Take(d_parts.Length - 1)));
 
-                // Only an empty directory is created at the destination; the removed directory's
-                // contents are not carried over.
+                Directory moved = s_d.GetDirectories().FirstOrDefault(d => d.Name == s_parts.Last());
+
+                // The directory created at the destination takes over the removed directory's
+                // files and subdirectories.
                 if (s_d.RemoveDirectory(s_parts.Last()))
-                    return d_d.CreateDirectory(d_parts.Last()) != null;
+                {
+                    Directory created = d_d.CreateDirectory(d_parts.Last());
+                    moved.GetFiles().ForEach(f => f.Parent = created);
+                    moved.GetDirectories().ForEach(d => d.Parent = created);
+                    created.GetFiles().AddRange(moved.GetFiles());
+                    created.GetDirectories().AddRange(moved.GetDirectories());
+                    return true;
+                }
                 return false;
             }
 
