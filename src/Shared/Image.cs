@@ -65,8 +65,8 @@ namespace DocumentFormat.OpenXml.Lite.Shared {
                     case ImageType.GIF:
                         return "image/gif";
                     case ImageType.JPG:
-                        // JPG and JPEG are separate enum values, so each has its own case.
-                        return "image/jpg";
+                        // JPG and JPEG are separate enum values with the one registered MIME type.
+                        return "image/jpeg";
                     case ImageType.JPEG:
                         return "image/jpeg";
                     case ImageType.PNG:

@@ -96,9 +96,10 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                 var filled = new HashSet<PropertyInfo>();
                 while (r.Read())
                 {
-                    // Whitespace and end tags never map to a property; every other node, including
-                    // text, is offered to every property.
-                    if (r.NodeType == XmlNodeType.Whitespace || r.NodeType == XmlNodeType.EndElement)
+                    // Whitespace, end tags and what lies inside a child that was not read never map
+                    // to a property; every other child node, including text, is offered to every
+                    // property.
+                    if (r.NodeType == XmlNodeType.Whitespace || r.NodeType == XmlNodeType.EndElement || r.Depth != 1)
                         continue;
                     bool read = false;
                     foreach (var prop in GetType().GetProperties())

@@ -166,6 +166,12 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             Assert.Equal(new bool?[] { null, true }, back.Others.Select(i => i.On));
             Assert.Equal(" a b ", back.Text.Value);
             Assert.Equal("preserve", back.Text.Space);
+
+            // Indented XML; what lies inside an unknown element is read into nothing.
+            back = Read("<part xmlns=\"urn:t\">\n  <items>\n    <item val=\"1\"/>\n    <skip><item val=\"8\"/></skip>\n    <item val=\"2\"/>\n  </items>\n"
+                + "  <unknown><t>inner</t></unknown>\n  <t>outer</t>\n</part>");
+            Assert.Equal(new[] { 1, 2 }, back.Wrapped.Select(i => i.Value));
+            Assert.Equal("outer", back.Text.Value);
         }
 
         [Fact]
