@@ -270,6 +270,27 @@ namespace DocumentFormat.OpenXml.Lite.Tests
         }
 
         [Fact]
+        public void TablePartWithPlainAttributesAndNoColumnCount_IsReadAndTakesANewColumn()
+        {
+            Workbook wb = DocumentManager.Instance.CreateExcelDocument();
+            wb.AddWorksheet("Fruit").CreateTable(new Table { Reference = "A1:B2", DisplayName = "Fruit" });
+            MemoryStream saved = Save(wb);
+            using (var zip = new ZipArchive(saved, ZipArchiveMode.Update, true))
+            {
+                zip.GetEntry("xl/tables/table1.xml").Delete();
+                using (var writer = new StreamWriter(zip.CreateEntry("xl/tables/table1.xml").Open(), Encoding.UTF8))
+                    writer.Write("<table xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" id=\"1\" name=\"Fruit\" displayName=\"Fruit\" ref=\"A1:B2\" headerRowCount=\"1\" totalsRowShown=\"0\"><autoFilter ref=\"A1:B2\"/><tableColumns><tableColumn id=\"1\" name=\"Name\"/><tableColumn id=\"2\" name=\"Qty\"/></tableColumns></table>");
+            }
+            saved.Position = 0;
+
+            Table back = DocumentManager.Instance.OpenExcelDocument(saved).Worksheets[0].Tables.Single();
+            Assert.Equal("A1:B2", back.Reference);
+            Assert.Equal(1u, back.HeaderRowCount);
+            Assert.Equal(3, back.AddColumn("Price").Id);
+            Assert.Equal(3u, back.TableColumns.Count);
+        }
+
+        [Fact]
         public void CellReference_BeyondColumnZ_IsWrittenAndReadBack()
         {
             Workbook wb = DocumentManager.Instance.CreateExcelDocument();

@@ -325,9 +325,8 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Table
                 };
 
             // Count is a nullable uint. If an existing TableColumns was read without a count
-            // attribute, Count is null and stays null after adding one, and the int cast below
-            // then throws InvalidOperationException.
-            TableColumns.Count = TableColumns.Count + 1;
+            // attribute, the columns already in the list are counted instead.
+            TableColumns.Count = (TableColumns.Count ?? (uint)TableColumns.Columns.Count) + 1;
 
             // Ids follow the incremented count. The first column added to an empty table gets Id
             // 1, the third gets 3. Ids match list positions only if every column was added through
