@@ -291,6 +291,18 @@ namespace DocumentFormat.OpenXml.Lite.Tests
         }
 
         [Fact]
+        public void CreateCell_AfterARowAddedWithoutIndex_KeepsNumberedRowsInOrder()
+        {
+            Workbook wb = DocumentManager.Instance.CreateExcelDocument();
+            Worksheet ws = wb.AddWorksheet("Rows");
+            ws.CreateCell(5, 1);
+            ws.CreateCell(9, 1);
+            ws.Data.AddRow();
+            ws.CreateCell(2, 1);
+            Assert.Equal(new uint?[] { 2, 5, 9 }, ws.Data.Rows.Where(r => r.Index != null).Select(r => r.Index));
+        }
+
+        [Fact]
         public void CellReference_BeyondColumnZ_IsWrittenAndReadBack()
         {
             Workbook wb = DocumentManager.Instance.CreateExcelDocument();

@@ -123,11 +123,13 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
         {
             var newCell = new Cell { Parent = this }; newCell.Index = (int)index;
             Cells.Add(newCell);
+            var positions = Cells.Select((c, i) => (c, i)).DistinctBy(p => p.c).ToDictionary(p => p.c, p => p.i);
             Cells.Sort((c1, c2) =>
             {
-                // An Index of -1 counts as unset; such a cell sorts by its current list position.
-                var c1val = c1.Index == -1 ? Cells.IndexOf(c1) : c1.Index;
-                var c2val = c2.Index == -1 ? Cells.IndexOf(c2) : c2.Index;
+                // An Index of -1 counts as unset; such a cell sorts by its list position before
+                // this sort.
+                var c1val = c1.Index == -1 ? positions[c1] : c1.Index;
+                var c2val = c2.Index == -1 ? positions[c2] : c2.Index;
                 if (c1val < c2val) return -1;
                 else if (c1val == c2val) return 0;
                 else return 1;

@@ -66,12 +66,13 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
         public Row CreateRow(uint index)
         {
             var newrow = new Row(); newrow.Index = index; Rows.Add(newrow);
+            var positions = Rows.Select((r, i) => (r, i)).DistinctBy(p => p.r).ToDictionary(p => p.r, p => (uint)p.i);
             Rows.Sort((r1, r2) =>
             {
-                // A row without an Index sorts by its current list position, e.g. the third
-                // unnumbered row counts as 2.
-                var r1val = r1.Index == null ? (uint)Rows.IndexOf(r1) : r1.Index.Value;
-                var r2val = r2.Index == null ? (uint)Rows.IndexOf(r2) : r2.Index.Value;
+                // A row without an Index sorts by its list position before this sort, e.g. the
+                // third row in the list counts as 2.
+                var r1val = r1.Index == null ? positions[r1] : r1.Index.Value;
+                var r2val = r2.Index == null ? positions[r2] : r2.Index.Value;
                 if (r1val < r2val) return -1;
                 else if (r1val == r2val) return 0;
                 else return 1;
