@@ -51,7 +51,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.RunProperties
                 // "FFFF0000".
                 if (value == null || value.Length != 8 || (value.Length == 8 && !Helpers.ParseHexadecimalValue(value)))
                 {
-                    throw new ArgumentException("String: " + value + "is not a valid hexadecimal string or length is not 6!");
+                    throw new ArgumentException("String: " + value + "is not a valid hexadecimal string or length is not 8!");
                 }
 
                 this.color = value;

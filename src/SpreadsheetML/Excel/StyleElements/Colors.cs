@@ -87,12 +87,12 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.StyleElements
         public string RGB
         {
             get { return color; }
-            // Null always throws. A value of length 4 throws only when it does not parse as
-            // hexadecimal. Values of any other length are stored without a check.
+            // Null always throws, as does any value that is not eight hexadecimal characters
+            // (ST_UnsignedIntHex, four bytes of ARGB).
             set
             {
-                if (value == null || (value.Length == 4 && Helpers.ParseHexadecimalValue(value) == false))
-                    throw new ArgumentException("String: " + value + "is not a valid hexadecimal string or length is not 4!");
+                if (value == null || value.Length != 8 || Helpers.ParseHexadecimalValue(value) == false)
+                    throw new ArgumentException("String: " + value + "is not a valid hexadecimal string or length is not 8!");
 
                 color = value;
             }
@@ -177,11 +177,10 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.StyleElements
         public string RBG
         {
             get { return color; }
-            // Null always throws. A value of length 8 throws only when it does not parse as
-            // hexadecimal. Values of any other length are stored without a check.
+            // Null always throws, as does any value that is not eight hexadecimal characters.
             set 
             {
-                if (value == null || (value.Length == 8 && Helpers.ParseHexadecimalValue(value) == false))
+                if (value == null || value.Length != 8 || Helpers.ParseHexadecimalValue(value) == false)
                     throw new ArgumentException("String: " + value + "is not a valid hexadecimal string or length is not 8!");
 
                 color = value;
