@@ -72,14 +72,14 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             plot.Charts.Add(bar);
             plot.Axes.Add(new CategoryAxis
             {
-                AxisId = new RequiredValue<int>(10),
+                AxisId = new RequiredValue<uint>(10),
                 Scaling = new Scaling { Orientation = new NullableValue<ST_Orientation>(ST_Orientation.minMax) },
                 AxisPosition = new RequiredValue<ST_AxPos>(ST_AxPos.b),
                 CrossAxesId = new RequiredValue<uint>(20),
             });
             plot.Axes.Add(new ValueAxis
             {
-                AxisId = new RequiredValue<int>(20),
+                AxisId = new RequiredValue<uint>(20),
                 Scaling = new Scaling { Orientation = new NullableValue<ST_Orientation>(ST_Orientation.minMax) },
                 AxisPosition = new RequiredValue<ST_AxPos>(ST_AxPos.l),
                 CrossAxesId = new RequiredValue<uint>(10),
@@ -323,6 +323,24 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             Assert.Equal("2.5", ((NumberReference)series.Values.Val).NumberCache.Points[1].Value.Value);
             Assert.Equal(ST_Crosses.autoZero, ((Crosses)((CategoryAxis)chartSpace.Chart.PlotArea.Axes[0]).Crosses).Value);
             Assert.Equal(ST_DispBlanksAs.gap, chartSpace.Chart.DisplayBlanksAs.Value);
+        }
+
+        [Fact]
+        public void AxisIdsAboveTheSignedRangeStillPairTheAxes()
+        {
+            var chartSpace = BarChartSpace();
+            var bar = (BarChart)chartSpace.Chart.PlotArea.Charts[0];
+            bar.Axis2Id = new RequiredValue<uint>(3000000000);
+            var axes = chartSpace.Chart.PlotArea.Axes;
+            ((CategoryAxis)axes[0]).CrossAxesId = new RequiredValue<uint>(3000000000);
+            ((ValueAxis)axes[1]).AxisId = ((CategoryAxis)axes[0]).CrossAxesId;
+
+            var read = RoundTrip(chartSpace, out var xml);
+
+            Assert.Equal("3000000000", xml.Descendants(C + "valAx").Single().Element(C + "axId").Attribute("val").Value);
+            var readAxes = read.Chart.PlotArea.Axes;
+            Assert.Equal(((CategoryAxis)readAxes[0]).CrossAxesId.Value, ((ValueAxis)readAxes[1]).AxisId.Value);
+            Assert.Equal(3000000000u, ((BarChart)read.Chart.PlotArea.Charts[0]).Axis2Id.Value);
         }
     }
 }

@@ -20,7 +20,7 @@ public class SeriesAxis : XmlSerializable, IAxis
     /// Identifies this axis. Other axes point back to it through their crossAx value.
     /// </summary>
     [XmlElement("axId", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/chart")]
-    public RequiredValue<int> AxisId
+    public RequiredValue<uint> AxisId
     {
         get => field;
         set => field = value;
@@ -127,8 +127,7 @@ public class SeriesAxis : XmlSerializable, IAxis
     }
 
     /// <summary>
-    /// Id of the axis this one crosses. It is unsigned here while AxisId is a signed int, so
-    /// matching ids may need a conversion.
+    /// Id of the axis this one crosses, unsigned like AxisId.
     /// </summary>
     [XmlElement("crossAx", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/chart")]
     public RequiredValue<UInt32> CrossAxesId

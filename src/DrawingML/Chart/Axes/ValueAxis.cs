@@ -23,11 +23,10 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.Axes
   public class ValueAxis : XmlSerializable, IAxis
   {
     /// <summary>
-    /// Field order follows the child order listed for valAx; the axis carries its own ID as an int,
-    /// while crossAx below holds a uint, so a value assigned to one is not directly assignable to
-    /// the other without a conversion.
+    /// Field order follows the child order listed for valAx; the axis carries its own ID as a uint,
+    /// the same type as crossAx below, so one axis's ID can be given to its partner's crossAx.
     /// </summary>
-    private RequiredValue<int> axisId;
+    private RequiredValue<uint> axisId;
     /// <summary>
     /// Scaling has no Optional attribute, so it is treated as a required child of the axis.
     /// </summary>
@@ -85,7 +84,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.Axes
     /// This element specifies a unique ID which identifies the axis for a given graphic.
     /// </summary>
     [XmlElement(ElementName = "axId", Namespace = DrawingMLConstants._schemaDrawingMLchart_v1)]
-    public RequiredValue<int> AxisId
+    public RequiredValue<uint> AxisId
     {
       get
       {
