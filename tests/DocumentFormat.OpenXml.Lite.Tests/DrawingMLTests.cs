@@ -342,5 +342,90 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             Assert.Equal(((CategoryAxis)readAxes[0]).CrossAxesId.Value, ((ValueAxis)readAxes[1]).AxisId.Value);
             Assert.Equal(3000000000u, ((BarChart)read.Chart.PlotArea.Charts[0]).Axis2Id.Value);
         }
+
+        [Fact]
+        public void TitleTextEffectsAndBulletsAreAttributesAndSlotsOfTheSchema()
+        {
+            var chartSpace = BarChartSpace();
+            var effects = new EffectList();
+            effects.Effects.Add(new Reflection { BlurRadius = 6350, StartOpacity = 52000, EndPosition = 35000, Direction = 5400000, Alignment = ST_RectAlignment.bl, RotateWithShape = false });
+            var rich = RichText("Sales", new RunProperties { EffectProperty = effects });
+            rich.BodyProperties.Body3d = new FlatText { ZCoordinate = 12700 };
+            rich.Paragraphs[0].Properties = new ParagraphProperties
+            {
+                TextBulletColor = new BulletColor { Color = new RbgColorHexVariant { Value = "FF0000" } },
+                TextBulletSize = new BulletSizePercentage(),
+                TextBulletTypeface = new FontFollowText(),
+            };
+            chartSpace.Chart.Title.Text.RichText = rich;
+
+            var read = RoundTrip(chartSpace, out var xml);
+
+            Assert.Equal("12700", xml.Descendants(A + "flatTx").Single().Attribute("z").Value);
+            var reflection = xml.Descendants(A + "reflection").Single();
+            Assert.Empty(reflection.Elements());
+            Assert.Equal(new[] { "blurRad", "stA", "endPos", "dir", "algn", "rotWithShape" }, reflection.Attributes().Select(a => a.Name.LocalName));
+            Assert.Equal(new[] { "buClr", "buSzPct", "buFontTx" }, xml.Descendants(A + "pPr").Single().Elements().Select(e => e.Name.LocalName));
+
+            var text = read.Chart.Title.Text.RichText;
+            Assert.Equal(12700, ((FlatText)text.BodyProperties.Body3d).ZCoordinate);
+            var readReflection = (Reflection)((EffectList)((Run)text.Paragraphs[0].Elements[0]).RunProperties.EffectProperty).Effects.Single();
+            Assert.Equal(52000, readReflection.StartOpacity);
+            Assert.Equal(5400000, readReflection.Direction);
+            Assert.Equal(ST_RectAlignment.bl, readReflection.Alignment);
+            Assert.False(readReflection.RotateWithShape);
+            var pPr = text.Paragraphs[0].Properties;
+            Assert.Equal("FF0000", ((RbgColorHexVariant)((BulletColor)pPr.TextBulletColor).Color).Value);
+            Assert.IsType<BulletSizePercentage>(pPr.TextBulletSize);
+            Assert.IsType<FontFollowText>(pPr.TextBulletTypeface);
+        }
+
+        [Fact]
+        public void LineDashAndMiterLimitAreAttributes()
+        {
+            var chartSpace = BarChartSpace();
+            ((BarChart)chartSpace.Chart.PlotArea.Charts[0]).Series[0].ShapeProperties = new ShapeProperties
+            {
+                Line = new Line { Width = 9525, LineDashProperty = new PresetDash { Value = ST_PresetLineDashVal.lgDash }, LineJoinProperty = new MiterLineJoin { Limit = 800000 } },
+            };
+
+            var read = RoundTrip(chartSpace, out var xml);
+
+            var ln = xml.Descendants(A + "ln").Single();
+            Assert.Equal(new[] { "prstDash", "miter" }, ln.Elements().Select(e => e.Name.LocalName));
+            Assert.Equal("lgDash", ln.Element(A + "prstDash").Attribute("val").Value);
+            Assert.Equal("800000", ln.Element(A + "miter").Attribute("lim").Value);
+            Assert.Empty(ln.Elements().Elements());
+            var line = ((BarChart)read.Chart.PlotArea.Charts[0]).Series[0].ShapeProperties.Line;
+            Assert.Equal(ST_PresetLineDashVal.lgDash, ((PresetDash)line.LineDashProperty).Value);
+            Assert.Equal(800000, ((MiterLineJoin)line.LineJoinProperty).Limit);
+        }
+
+        [Fact]
+        public void BlipAndBlendEffectsKeepTheirAttributes()
+        {
+            var blip = new Blip { EmbeddedPictureReference = "rId1" };
+            blip.Elements.Add(new BiLevel { Treshold = 50000 });
+            blip.Elements.Add(new AlphaBiLevel { Treshold = 25000 });
+            blip.Elements.Add(new HSL { Hue = 600000, Saturation = -20000, Luminance = 10000 });
+            blip.Elements.Add(new Blend { Radius = ST_BlendMode.mult });
+            var shape = NewShape(new PresetGeometry { ShapeType = ST_ShapeType.rect, AdjustValues = new AdjustValueList() });
+            shape.Properties.Fill = new BlipFill { Blip = blip };
+
+            var read = RoundTrip(shape, out var xml);
+
+            Assert.Equal("50000", xml.Descendants(A + "biLevel").Single().Attribute("thresh").Value);
+            Assert.Equal("25000", xml.Descendants(A + "alphaBiLevel").Single().Attribute("thresh").Value);
+            var hsl = xml.Descendants(A + "hsl").Single();
+            Assert.Equal(new[] { "600000", "-20000", "10000" }, new[] { "hue", "sat", "lum" }.Select(n => hsl.Attribute(n).Value));
+            Assert.Equal("mult", xml.Descendants(A + "blend").Single().Attribute("blend").Value);
+
+            var elements = ((BlipFill)read.Properties.Fill).Blip.Elements;
+            Assert.Equal(50000, ((BiLevel)elements[0]).Treshold);
+            Assert.Equal(25000, ((AlphaBiLevel)elements[1]).Treshold);
+            Assert.Equal(-20000, ((HSL)elements[2]).Saturation);
+            Assert.Equal(10000, ((HSL)elements[2]).Luminance);
+            Assert.Equal(ST_BlendMode.mult, ((Blend)elements[3]).Radius);
+        }
     }
 }

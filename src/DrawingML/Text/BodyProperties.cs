@@ -10,7 +10,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text
     public class FlatText : XmlSerializable, IBody3dProperty
     {
         [Optional]
-        [XmlAttribute("", Form = XmlSchemaForm.Qualified)]
+        [XmlAttribute("z", Form = XmlSchemaForm.Qualified)]
         public long? ZCoordinate { get; set; }
     }
 

@@ -60,10 +60,10 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	public class BiLevel : XmlSerializable, IBlipElement
 	{
 		/// <summary>
-		/// The attribute name "tresh" is what is read and written; renaming the property keeps the
-		/// XML unchanged, but changing the attribute string changes the file format.
+		/// The threshold is read and written as the attribute "thresh"; renaming the property keeps
+		/// the XML unchanged, but changing the attribute string changes the file format.
 		/// </summary>
-		[XmlAttribute("tresh", Form = XmlSchemaForm.Qualified)]
+		[XmlAttribute("thresh", Form = XmlSchemaForm.Qualified)]
 		public int Treshold { get; set; }
 
 		public BiLevel()
@@ -219,12 +219,11 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	public class HSL : XmlSerializable, IBlipElement
 	{
 		/// <summary>
-		/// Hue is unsigned, while saturation and luminance are stored as bool? here even though the
-		/// summary describes percent deltas.
+		/// Hue is an unsigned angle, while saturation and luminance are signed percent deltas.
 		/// </summary>
 		private uint? _hue;
-		private bool? _saturation;
-		private bool? _luminance;
+		private int? _saturation;
+		private int? _luminance;
 
 		[Optional]
 		[XmlAttribute("hue", Form = XmlSchemaForm.Qualified)]
@@ -236,7 +235,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 
 		[XmlAttribute("sat", Form = XmlSchemaForm.Qualified)]
 		[Optional]
-		public bool? Saturation
+		public int? Saturation
 		{
 			get { return _saturation; }
 			set { _saturation = value; }
@@ -244,7 +243,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 
 		[Optional]
 		[XmlAttribute("lum", Form = XmlSchemaForm.Qualified)]
-		public bool? Luminance
+		public int? Luminance
 		{
 			get { return _luminance; }
 			set { _luminance = value; }

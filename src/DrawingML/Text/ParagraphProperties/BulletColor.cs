@@ -10,15 +10,15 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	/// Specifies the color for the bullet.
 	/// </summary>
 	[XmlRoot("buClr", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
-	public class BulletColor
+	public class BulletColor : XmlSerializable, ITextBulletColor
 	{
 		/// <summary>
 		/// Empty element name, so the runtime colour type is written as the child of buClr.
 		/// </summary>
-		private Color _color;
+		private IColorElement _color;
 
 		[XmlElement("", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
-		public Color Color
+		public IColorElement Color
 		{
 			get { return _color; }
 			set { _color = value; }

@@ -12,7 +12,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	/// Specifies the typeface, pitch and character set of the bullet.
 	/// </summary>
 	[XmlRoot("buFont", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
-	public class BulletFont : XmlSerializable, ITextBulletSize
+	public class BulletFont : XmlSerializable, ITextBulletTypeface
 	{
 		/// <summary>
 		/// Public and ignored by the serializer; this is the field that Panose reads and writes,

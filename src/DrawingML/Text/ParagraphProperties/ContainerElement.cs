@@ -73,12 +73,12 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	{
 		/// <summary>
 		/// The field and property are named for a radius but hold a blend mode, written to the
-		/// attribute "rad".
+		/// attribute "blend".
 		/// </summary>
 		private ST_BlendMode _rad;
 		private Container _container;
 
-		[XmlAttribute("rad", Form = XmlSchemaForm.Qualified)]
+		[XmlAttribute("blend", Form = XmlSchemaForm.Qualified)]
 		public ST_BlendMode Radius
 		{
 			get { return _rad; }

@@ -10,7 +10,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
     [XmlRoot("alphaBiLevel", Namespace = DocumentSchemaVersion.Drawing2006)]
     public class AlphaBiLevel : XmlSerializable, IBlipElement
     {
-        [XmlAttribute("tresh", Form = XmlSchemaForm.Qualified)]
+        [XmlAttribute("thresh", Form = XmlSchemaForm.Qualified)]
         public int Treshold { get; set; }
     }
 

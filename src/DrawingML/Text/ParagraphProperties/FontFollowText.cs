@@ -4,11 +4,10 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	using DocumentFormat.OpenXml.Lite.Xml;
 
 	/// <summary>
-	/// Empty marker buFontTx, typed as ITextBulletColor here even though its name refers to the
-	/// font.
+	/// Empty marker buFontTx: the bullet takes the typeface of the text.
 	/// </summary>
 	[XmlRootAttribute("buFontTx", Namespace="http://schemas.openxmlformats.org/drawingml/2006/main")]
-	public class FontFollowText : XmlSerializable, ITextBulletColor
+	public class FontFollowText : XmlSerializable, ITextBulletTypeface
 	{
 	}
 }

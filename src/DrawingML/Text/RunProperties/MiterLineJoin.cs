@@ -13,11 +13,10 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         private int? _limit;
 
         /// <summary>
-        /// The limit is declared with XmlElement, so it is mapped as a child element and not as an
-        /// attribute.
+        /// The limit is the lim attribute.
         /// </summary>
         [Optional]
-        [XmlElement("lim", Form = XmlSchemaForm.Qualified)]
+        [XmlAttribute("lim", Form = XmlSchemaForm.Qualified)]
         public int? Limit
         {
             get

@@ -1,5 +1,6 @@
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 using DocumentFormat.OpenXml.Lite.Xml;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
@@ -14,11 +15,10 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         private ST_PresetLineDashVal? _val;
 
         /// <summary>
-        /// The value is mapped as a child element named val in the main namespace, not as an
-        /// attribute. Leaving it null leaves the preset unspecified.
+        /// The value is the val attribute. Leaving it null leaves the preset unspecified.
         /// </summary>
         [Optional]
-        [XmlElement("val", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("val", Form = XmlSchemaForm.Qualified)]
         public ST_PresetLineDashVal? Value
         {
             get

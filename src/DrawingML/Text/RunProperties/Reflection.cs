@@ -1,5 +1,7 @@
+using DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties;
 using DocumentFormat.OpenXml.Lite.DrawingML.Types;
 using DocumentFormat.OpenXml.Lite.Xml;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
@@ -9,11 +11,11 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
     /// Reflection.
     /// </summary>
     [XmlRoot("reflection", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
-    public class Reflection : XmlSerializable
+    public class Reflection : XmlSerializable, IContainerElement
     {
         /// <summary>
         /// Blur radius and direction are long?, while the other numeric settings are int?. Changing
-        /// these types alters the range the property can hold, not the element name.
+        /// these types alters the range the property can hold, not the attribute name.
         /// </summary>
         private long? _blurRadius;
         private int? _startOpacity;
@@ -30,11 +32,10 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         private ST_RectAlignment? _alignment;
         private bool? _rotateWithShape;
         /// <summary>
-        /// Every setting is mapped with XmlElement, so each one becomes a child element rather than
-        /// an attribute of reflection.
+        /// Every setting is an attribute of reflection.
         /// </summary>
         [Optional]
-        [XmlElement("blurRad", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("blurRad", Form = XmlSchemaForm.Qualified)]
         public long? BlurRadius
         {
             get
@@ -52,7 +53,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         /// Together they describe the fade across the reflection.
         /// </summary>
         [Optional]
-        [XmlElement("stA", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("stA", Form = XmlSchemaForm.Qualified)]
         public int? StartOpacity
         {
             get
@@ -66,7 +67,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         [Optional]
-        [XmlElement("stPos", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("stPos", Form = XmlSchemaForm.Qualified)]
         public int? StartPosition
         {
             get
@@ -80,7 +81,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         [Optional]
-        [XmlElement("endA", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("endA", Form = XmlSchemaForm.Qualified)]
         public int? EndAlpha
         {
             get
@@ -94,7 +95,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         [Optional]
-        [XmlElement("endPos", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("endPos", Form = XmlSchemaForm.Qualified)]
         public int? EndPosition
         {
             get
@@ -108,7 +109,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         [Optional]
-        [XmlElement("dist", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("dist", Form = XmlSchemaForm.Qualified)]
         public int? Distance
         {
             get
@@ -126,7 +127,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         /// FadeDirection. Take care not to confuse the two when setting values.
         /// </summary>
         [Optional]
-        [XmlElement("dir", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("dir", Form = XmlSchemaForm.Qualified)]
         public long? Direction
         {
             get
@@ -140,7 +141,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         [Optional]
-        [XmlElement("fadeDir", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("fadeDir", Form = XmlSchemaForm.Qualified)]
         public int? FadeDirection
         {
             get
@@ -154,11 +155,11 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         /// <summary>
-        /// The element names sx and sy hold the horizontal and vertical scale. kx and ky hold the
+        /// The attribute names sx and sy hold the horizontal and vertical scale. kx and ky hold the
         /// skew in the same two axes.
         /// </summary>
         [Optional]
-        [XmlElement("sx", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("sx", Form = XmlSchemaForm.Qualified)]
         public int? HorizontalRatio
         {
             get
@@ -172,7 +173,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         [Optional]
-        [XmlElement("sy", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("sy", Form = XmlSchemaForm.Qualified)]
         public int? VerticalRatio
         {
             get
@@ -185,7 +186,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
             }
         }
 
-        [XmlElement("kx", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("kx", Form = XmlSchemaForm.Qualified)]
         [Optional]
         public int? HorizontalSkew
         {
@@ -200,7 +201,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         [Optional]
-        [XmlElement("ky", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("ky", Form = XmlSchemaForm.Qualified)]
         public int? VerticalSkew
         {
             get
@@ -214,7 +215,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         }
 
         [Optional]
-        [XmlElement("algn", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("algn", Form = XmlSchemaForm.Qualified)]
         public ST_RectAlignment? Alignment
         {
             get
@@ -232,7 +233,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         /// its own default.
         /// </summary>
         [Optional]
-        [XmlElement("rotWithShape", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
+        [XmlAttribute("rotWithShape", Form = XmlSchemaForm.Qualified)]
         public bool? RotateWithShape
         {
             get
