@@ -2,6 +2,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 using DocumentFormat.OpenXml.Lite.Core.Office;
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart;
 using DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements;
@@ -185,6 +186,19 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             Assert.Equal("charts/chart2.xml", rels[chartId]);
             // One Default per extension: a second png must not add a second one.
             Assert.Single(Part(stream, "[Content_Types].xml").Root.Elements(), e => e.Attribute("Extension")?.Value == "png");
+        }
+
+        [Fact]
+        public void VerticalPositionIsWrittenAndReadUnderItsOwnName()
+        {
+            var serializer = new XmlSerializer(typeof(VerticalPositioning));
+            var xml = new StringWriter();
+            serializer.Serialize(xml, new VerticalPositioning { RelativeFrom = ST_RelFromV.paragraph, Element = new PositionOffset { Value = 36000 } });
+
+            Assert.Equal(WP + "positionV", XElement.Parse(xml.ToString()).Name);
+            var read = (VerticalPositioning)serializer.Deserialize(new StringReader(xml.ToString()));
+            Assert.Equal(ST_RelFromV.paragraph, read.RelativeFrom);
+            Assert.Equal(36000, ((PositionOffset)read.Element).Value);
         }
     }
 }

@@ -110,10 +110,6 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Drawing
 			set;
 		}
 
-		/// <summary>
-		/// VerticalPositioning declares the XmlRoot name positionH. This element attribute supplies
-		/// the positionV name used for it here.
-		/// </summary>
 		[XmlElement ("positionV", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing")]
 		public VerticalPositioning VerticalPosition {
 			get;

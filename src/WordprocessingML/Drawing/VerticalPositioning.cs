@@ -9,7 +9,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Drawing
 	/// <summary>
 	/// Vertical placement of the drawing, measured from the RelativeFrom frame.
 	/// </summary>
-	[XmlRoot ("positionH", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing")]
+	[XmlRoot ("positionV", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing")]
 	public class VerticalPositioning : Xml.XmlSerializable
 	{
 		[XmlAttribute ("relativeFrom", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
