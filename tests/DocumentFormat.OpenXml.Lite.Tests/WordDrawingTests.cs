@@ -1,6 +1,7 @@
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using DocumentFormat.OpenXml.Lite.Core.Office;
@@ -30,6 +31,7 @@ namespace DocumentFormat.OpenXml.Lite.Tests
         static readonly XNamespace PIC = "http://schemas.openxmlformats.org/drawingml/2006/picture";
         static readonly XNamespace C = "http://schemas.openxmlformats.org/drawingml/2006/chart";
         static readonly XNamespace R = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+        static readonly XNamespace WPG = "http://schemas.microsoft.com/office/word/2010/wordprocessingGroup";
 
         /// <summary>A 2x2 RGB PNG: red, green, blue and yellow pixels.</summary>
         static readonly byte[] Png =
@@ -86,6 +88,18 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             using (var zip = new ZipArchive(package, ZipArchiveMode.Read, true))
             using (var s = zip.GetEntry(name).Open())
                 return XDocument.Load(s);
+        }
+
+        /// <summary>Writes xml over the part of that name, as another writer would have left it.</summary>
+        internal static void Replace(Stream package, string name, XDocument xml)
+        {
+            using (var zip = new ZipArchive(package, ZipArchiveMode.Update, true))
+            {
+                zip.GetEntry(name).Delete();
+                using (var s = zip.CreateEntry(name).Open())
+                    xml.Save(s);
+            }
+            package.Position = 0;
         }
 
         static byte[] ReadEntry(Stream package, string name)
@@ -199,6 +213,36 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             var read = (VerticalPositioning)serializer.Deserialize(new StringReader(xml.ToString()));
             Assert.Equal(ST_RelFromV.paragraph, read.RelativeFrom);
             Assert.Equal(36000, ((PositionOffset)read.Element).Value);
+        }
+
+        [Fact]
+        public void GraphicOfAnUnknownKindIsSkippedWhole()
+        {
+            Document doc = DocumentManager.Instance.CreateWordDocument();
+            string chartId = doc.CreateChartElement(DrawingMLTests.BarChartSpace());
+            doc.Body.Paragraphs.Add(Floating(1, 5400000, 3200000, C.NamespaceName, new Chart { RelationshipId = chartId }));
+            var stream = Save(doc);
+            // Word keeps a chart in a group of shapes inside a graphic frame of the group.
+            var xml = Part(stream, "word/document.xml");
+            var data = xml.Descendants(A + "graphicData").Single();
+            data.ReplaceNodes(new XElement(WPG + "wgp", new XElement(WPG + "graphicFrame", new XElement(A + "graphic", new XElement(data)))));
+            data.SetAttributeValue("uri", WPG.NamespaceName);
+            Replace(stream, "word/document.xml", xml);
+            // Read alone, the graphicData leaves the reader on its own end tag, past the group.
+            var reader = data.CreateReader();
+            reader.MoveToContent();
+            new GraphicData().ReadXml(reader);
+            Assert.Equal(XmlNodeType.EndElement, reader.NodeType);
+            Assert.Equal("graphicData", reader.LocalName);
+
+            Document opened = DocumentManager.Instance.OpenWordDocument(stream);
+            var read = Anchor(opened, 0).Graphic.Data;
+            Assert.Equal(WPG.NamespaceName, read.Uri);
+            Assert.Null(read.DrawingElement);
+            // Saved again, the graphicData is left empty, and opens as such.
+            read = Anchor(DocumentManager.Instance.OpenWordDocument(Save(opened)), 0).Graphic.Data;
+            Assert.Equal(WPG.NamespaceName, read.Uri);
+            Assert.Null(read.DrawingElement);
         }
     }
 }

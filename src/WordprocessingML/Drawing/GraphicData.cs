@@ -32,6 +32,9 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Drawing
 			// Only the first attribute is read. The code assumes it is uri.
 			if (reader.HasAttributes)
 				Uri = reader.GetAttribute (0);
+			// An empty graphicData has no child to read, and the next node is not its own.
+			if (reader.IsEmptyElement)
+				return;
 
 			// Moves past the start tag and any whitespace, onto the first child element.
 			reader.Read ();
@@ -45,11 +48,12 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Drawing
                 	e => e.GetCustomAttributes(typeof(XmlRootAttribute),false).Length > 0 &&
 						 (e.GetCustomAttributes(typeof(XmlRootAttribute),false)[0] as XmlRootAttribute).ElementName == reader.LocalName
 				);
-			// When no type matches, DrawingElement stays null and the child is not consumed.
+			// When no type matches, DrawingElement stays null and the child is skipped.
 			if (t != null)  {
 				DrawingElement = Assembly.GetExecutingAssembly ().CreateInstance (t.ToString ());
 				(DrawingElement as Xml.XmlSerializable).ReadXml (reader);
-			}
+			} else
+				reader.Skip ();
 		}
 	}
 }
