@@ -187,6 +187,29 @@ namespace DocumentFormat.OpenXml.Lite.Tests
         }
 
         [Fact]
+        public void LineCountsAndOnOffWordsFromOtherWritersAreKept()
+        {
+            Document doc = DocumentManager.Instance.CreateWordDocument();
+            Styles styles = doc.CreateStyle();
+            styles.LatenStyles = new LatentStyles { DefaultUiPriority = 99, Count = 1 };
+            styles.LatenStyles.Exceptions.Add(new LatentStyleException { Name = "Normal" });
+            doc.Body.Paragraphs.Add(TextParagraph("spaced", new PP.Spacing { After = 120 }));
+            var stream = Save(doc);
+            string stylesPart = "word/" + Part(stream, "word/_rels/document.xml.rels").Root.Elements()
+                .Single(e => e.Attribute("Type").Value.EndsWith("/styles")).Attribute("Target").Value;
+            var body = Part(stream, "word/document.xml");
+            body.Descendants(W + "spacing").Single().SetAttributeValue(W + "afterLines", "100");
+            WordDrawingTests.Replace(stream, "word/document.xml", body);
+            var latent = Part(stream, stylesPart);
+            latent.Descendants(W + "lsdException").Single().SetAttributeValue(W + "locked", "true");
+            WordDrawingTests.Replace(stream, stylesPart, latent);
+
+            var again = Save(DocumentManager.Instance.OpenWordDocument(stream));
+            Assert.Equal("100", (string)Part(again, "word/document.xml").Descendants(W + "spacing").Single().Attribute(W + "afterLines"));
+            Assert.Equal("true", (string)Part(again, stylesPart).Descendants(W + "lsdException").Single().Attribute(W + "locked"));
+        }
+
+        [Fact]
         public void Job5_SectionWithHeaderAndFooterReferences()
         {
             Document doc = DocumentManager.Instance.CreateWordDocument();

@@ -57,24 +57,19 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.ParagraphProperties
             set { after = value; }
         }
 
-        /// <summary>
-        /// AfterLines uses ST_OnOff and AfterAutospacing uses uint, unlike their Before
-        /// counterparts. Values must match these declared types, or they are written in a form that
-        /// differs from the Before side.
-        /// </summary>
-        private ST_OnOff? afterLines;
+        private int? afterLines;
         [XmlAttribute("afterLines", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [Optional]
-        public ST_OnOff? AfterLines
+        public int? AfterLines
         {
             get { return afterLines; }
             set { afterLines = value; }
         }
 
-        private uint? afterAuto;
+        private ST_OnOff? afterAuto;
         [XmlAttribute("afterAutospacing", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [Optional]
-        public uint? AfterAutospacing
+        public ST_OnOff? AfterAutospacing
         {
             get { return afterAuto; }
             set { afterAuto = value; }

@@ -20,7 +20,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         /// The name is the only attribute here without the Optional mark.
         /// </summary>
         string bpc;
-        int? bpd;
+        ST_OnOff? bpd;
         int? bpe;
         ST_OnOff? bpf;
         ST_OnOff? bpg;
@@ -39,7 +39,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         /// </summary>
         [Optional]
         [XmlAttribute( "locked", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
-        public int? Locked
+        public ST_OnOff? Locked
         {
             get { return bpd; }
             set { bpd = value; }
