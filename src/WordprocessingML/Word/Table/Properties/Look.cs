@@ -31,10 +31,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.Properties
             }
             set
             {
-                // Must be exactly four hex digits, such as "04A0". Any other length or a non-hex
-                // character throws.
-                if (value.Length != 4 || 
-                    !Helpers.ParseHexadecimalValue(value))
+                // Null leaves the look unset; any other value must be exactly four hex digits,
+                // such as "04A0", or it throws.
+                if (value != null && (value.Length != 4 || 
+                    !Helpers.ParseHexadecimalValue(value)))
                 {
                     throw new ArgumentException("String: " + value + "is not a valid hexadecimal string or length is not 4!");
                 }
