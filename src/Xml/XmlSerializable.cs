@@ -385,7 +385,19 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                             bool wrapper = !string.IsNullOrEmpty(e.ElementName) && (items.IsInterface || (itemRoot.Length > 0 && (itemRoot[0] as XmlRootAttribute).ElementName != e.ElementName));
                             if (wrapper)
                                 writer.WriteStartElement(e.ElementName, e.Namespace);
-                            (value as IXmlSerializable).WriteXml(writer);
+                            // Items with no XmlRoot of their own are each written under the
+                            // property's element name.
+                            if (!items.IsInterface && itemRoot.Length == 0)
+                            {
+                                foreach (IXmlSerializable item in value as ICollection)
+                                {
+                                    writer.WriteStartElement(e.ElementName, e.Namespace);
+                                    item.WriteXml(writer);
+                                    writer.WriteEndElement();
+                                }
+                            }
+                            else
+                                (value as IXmlSerializable).WriteXml(writer);
                             if (wrapper)
                                 writer.WriteEndElement();
                         }

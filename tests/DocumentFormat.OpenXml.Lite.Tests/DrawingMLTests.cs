@@ -120,18 +120,23 @@ namespace DocumentFormat.OpenXml.Lite.Tests
         {
             var chartSpace = BarChartSpace();
             chartSpace.Chart.BackWall = new Wall();
+            var written = (BarChart)chartSpace.Chart.PlotArea.Charts.Single();
+            written.Overlap = new NullableValue<int>(-20);
+            written.SeriesLines = new Xml.XmlList<LineBar> { new LineBar() };
             var read = RoundTrip(chartSpace, out var xml);
 
             var chart = xml.Root.Element(C + "chart");
             Assert.Equal(new[] { "title", "backWall", "plotArea", "legend", "plotVisOnly" }, chart.Elements().Select(e => e.Name.LocalName));
             var plot = chart.Element(C + "plotArea");
             Assert.Equal(new[] { "layout", "barChart", "catAx", "valAx" }, plot.Elements().Select(e => e.Name.LocalName));
-            Assert.Equal(new[] { "barDir", "grouping", "ser", "ser", "axId", "axId" }, plot.Element(C + "barChart").Elements().Select(e => e.Name.LocalName));
+            Assert.Equal(new[] { "barDir", "grouping", "ser", "ser", "overlap", "serLines", "axId", "axId" }, plot.Element(C + "barChart").Elements().Select(e => e.Name.LocalName));
             Assert.Equal(new[] { "idx", "order", "tx", "cat", "val" }, plot.Descendants(C + "ser").First().Elements().Select(e => e.Name.LocalName));
 
             var bar = (BarChart)read.Chart.PlotArea.Charts.Single();
             Assert.Equal(ST_BarDir.col, bar.Direction.Value);
             Assert.Equal(new uint[] { 10, 20 }, new[] { bar.Axis1Id.Value, bar.Axis2Id.Value });
+            Assert.Equal(-20, bar.Overlap.Value);
+            Assert.Single(bar.SeriesLines);
             Assert.Equal(2, bar.Series.Count);
             var south = bar.Series[1];
             Assert.Equal("South", south.Text.Value.Value);
@@ -245,6 +250,12 @@ namespace DocumentFormat.OpenXml.Lite.Tests
             var shadow = (OuterShadow)((EffectList)preset.Properties.Effect).Effects.Single();
             Assert.Equal(40000, shadow.BlurRadius);
             Assert.Equal(ST_PresetColorVal.black, ((PresetColor)shadow.ColorElement).ColorValue);
+
+            // An effect container that holds a container is read without taking itself for its item.
+            var dag = new EffectDag { Type = "sib" };
+            dag.Elements.Add(new Container());
+            shape.Properties.Effect = dag;
+            Assert.IsType<Container>(((EffectDag)RoundTrip(shape, out _).Properties.Effect).Elements.Single());
 
             var custom = new CustomGeometry();
             var path = new Path { PathWidth = 100, PathHeight = 100 };
