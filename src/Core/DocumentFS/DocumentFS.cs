@@ -84,11 +84,11 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         /// <param name="path">The path.</param>
         public static bool Exists(string path)
         {
-            string name, directoy;
+            string name, directory;
 
-            if (ParseFile(path, out name, out directoy))
+            if (ParseFile(path, out name, out directory))
             {
-                Directory parent = GetDirectory(directoy);
+                Directory parent = GetDirectory(directory);
                 return parent.ExistsFile(name);
             }
             else

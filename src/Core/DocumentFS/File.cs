@@ -73,12 +73,12 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         /// Initializes a new instance of the <see cref="File"/> class.
         /// </summary>
         /// <param name="name">The name.</param>
-        /// <param name="directoy">The directoy.</param>
+        /// <param name="directory">The directory.</param>
         /// <param name="obj">The obj.</param>
-        public File(string name, Directory directoy, ISerializable obj)
+        public File(string name, Directory directory, ISerializable obj)
             : this(name, obj)
         {
-            this.Parent = directoy;
+            this.Parent = directory;
         }
 
         /// <summary>
