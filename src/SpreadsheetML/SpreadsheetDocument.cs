@@ -114,8 +114,8 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML
             root.CreateFile("[Content_Types].xml", ContentTypeManager);
             ContentTypeManager.CreateDefault(Core.ContentType.ContentType.Xml, ExtensionType.Xml);
             ContentTypeManager.CreateDefault(Core.ContentType.ContentType.Rels, ExtensionType.Rels);
-            ContentTypeManager.CreatOverride(Core.ContentType.ContentType.Workbook, wb);
-            ContentTypeManager.CreatOverride(Core.ContentType.ContentType.ExcelStyle, styles);
+            ContentTypeManager.CreateOverride(Core.ContentType.ContentType.Workbook, wb);
+            ContentTypeManager.CreateOverride(Core.ContentType.ContentType.ExcelStyle, styles);
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML
             while (root.ExistsFile(prefix + n + ".xml"))
                 n++;
             File file = root.CreateFile(prefix + n + ".xml", part);
-            ContentTypeManager.CreatOverride(type, file);
+            ContentTypeManager.CreateOverride(type, file);
             return file;
         }
 

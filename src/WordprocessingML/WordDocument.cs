@@ -176,7 +176,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             File cont = root.CreateFile("[Content_Types].xml", ContentTypeManager);
             ContentTypeManager.CreateDefault(Core.ContentType.ContentType.Xml, ExtensionType.Xml);
             ContentTypeManager.CreateDefault(Core.ContentType.ContentType.Rels, ExtensionType.Rels);
-            ContentTypeManager.CreatOverride(Core.ContentType.ContentType.OfficeWord, doc);
+            ContentTypeManager.CreateOverride(Core.ContentType.ContentType.OfficeWord, doc);
         }
 
         // returns relationship id for embedded file
@@ -212,7 +212,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             Directory root = DocumentFS.GetSandbox(Id);
             // The part name is fixed, so calling this twice tries to create the same file again.
             File styl = root.CreateFile("word/style.xml", styles);
-            ContentTypeManager.CreatOverride(Core.ContentType.ContentType.WordStyle, styl);
+            ContentTypeManager.CreateOverride(Core.ContentType.ContentType.WordStyle, styl);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
                 CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
@@ -229,7 +229,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             header.DocumentId = Id;
             Directory root = DocumentFS.GetSandbox(Id);
             File headerF = root.CreateFile("word/header.xml", header);
-            ContentTypeManager.CreatOverride(Core.ContentType.ContentType.WordHeader, headerF);
+            ContentTypeManager.CreateOverride(Core.ContentType.ContentType.WordHeader, headerF);
             // The relationship file for document.xml is created on first need by whichever Create
             // method runs first.
             if (!root.ExistsDirectory(@"word/_rels"))
@@ -250,7 +250,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             footer.DocumentId = Id;
             Directory root = DocumentFS.GetSandbox(Id);
             File footerF = root.CreateFile("word/footer.xml", footer);
-            ContentTypeManager.CreatOverride(Core.ContentType.ContentType.WordFooter, footerF);
+            ContentTypeManager.CreateOverride(Core.ContentType.ContentType.WordFooter, footerF);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
                 CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
@@ -270,7 +270,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             // Increments before use, so a new document gets chart1.xml. After loading three charts
             // the next is chart4.xml.
             File chartF = root.CreateFile("word/charts/chart" + (charts += 1) + ".xml", chart);
-            ContentTypeManager.CreatOverride(Core.ContentType.ContentType.Chart, chartF);
+            ContentTypeManager.CreateOverride(Core.ContentType.ContentType.Chart, chartF);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
                 CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");

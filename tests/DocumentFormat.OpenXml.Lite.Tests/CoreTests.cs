@@ -122,7 +122,7 @@ namespace DocumentFormat.OpenXml.Lite.Tests
 
             var types = new ContentTypeManager();
             types.CreateDefault(ContentType.Rels, ExtensionType.Rels);
-            types.CreatOverride(ContentType.OfficeWord, doc);
+            types.CreateOverride(ContentType.OfficeWord, doc);
             var readTypes = new ContentTypeManager();
             readTypes.Deserialize(new MemoryStream(types.Serialize()));
             Assert.Equal("rels", readTypes.Defaults.Single().Extension);

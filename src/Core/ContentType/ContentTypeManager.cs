@@ -60,7 +60,7 @@ namespace DocumentFormat.OpenXml.Lite.Core.ContentType
         /// </summary>
         /// <param name="type">The type.</param>
         /// <param name="target">The target.</param>
-        internal void CreatOverride(ContentType type, Core.DocumentFS.File target)
+        internal void CreateOverride(ContentType type, Core.DocumentFS.File target)
         {
             // Part names in the manifest start with a slash; GetXmlPath returns the path without
             // the sandbox prefix, so "/" is prepended here.
