@@ -33,39 +33,39 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         {
             // Both paths go through ParseFile; a path matching its pattern is a file, any other is
             // a directory.
-            string s_name, s_directory,
-                   d_name, d_directory;
-            bool s_isFile = ParseFile(source, out s_name, out s_directory),
-                 d_isFile = ParseFile(destination, out d_name, out d_directory);
+            string sourceName, sourceDirectory,
+                   destinationName, destinationDirectory;
+            bool sourceIsFile = ParseFile(source, out sourceName, out sourceDirectory),
+                 destinationIsFile = ParseFile(destination, out destinationName, out destinationDirectory);
 
-            if (s_isFile && d_isFile)
+            if (sourceIsFile && destinationIsFile)
             {
-                Directory s_d = GetDirectory(s_directory);
-                Directory d_d = GetDirectory(d_directory);
+                Directory sourceParent = GetDirectory(sourceDirectory);
+                Directory destinationParent = GetDirectory(destinationDirectory);
                 // The file is looked up before removal so its object can be recreated at the
                 // destination.
-                File tmp_f = s_d.GetFile(s_name);
+                File file = sourceParent.GetFile(sourceName);
 
                 // Only the object moves; a new File is created, so the old File instance is no
                 // longer in the tree.
-                if (s_d.RemoveFile(s_name))
-                    return d_d.CreateFile(d_name, tmp_f.Object) != null;
+                if (sourceParent.RemoveFile(sourceName))
+                    return destinationParent.CreateFile(destinationName, file.Object) != null;
                 return false;
             }
-            else if (!s_isFile && !d_isFile)
+            else if (!sourceIsFile && !destinationIsFile)
             {
-                string[] s_parts = source.TrimEnd('/').Split('/');
-                string[] d_parts = destination.TrimEnd('/').Split('/');
-                Directory s_d = GetDirectory(string.Join("/", s_parts.Take(s_parts.Length - 1)));
-                Directory d_d = GetDirectory(string.Join("/", d_parts.Take(d_parts.Length - 1)));
+                string[] sourceParts = source.TrimEnd('/').Split('/');
+                string[] destinationParts = destination.TrimEnd('/').Split('/');
+                Directory sourceParent = GetDirectory(string.Join("/", sourceParts.Take(sourceParts.Length - 1)));
+                Directory destinationParent = GetDirectory(string.Join("/", destinationParts.Take(destinationParts.Length - 1)));
 
-                Directory moved = s_d.GetDirectories().FirstOrDefault(d => d.Name == s_parts.Last());
+                Directory moved = sourceParent.GetDirectories().FirstOrDefault(d => d.Name == sourceParts.Last());
 
                 // The directory created at the destination takes over the removed directory's
                 // files and subdirectories.
-                if (s_d.RemoveDirectory(s_parts.Last()))
+                if (sourceParent.RemoveDirectory(sourceParts.Last()))
                 {
-                    Directory created = d_d.CreateDirectory(d_parts.Last());
+                    Directory created = destinationParent.CreateDirectory(destinationParts.Last());
                     moved.GetFiles().ForEach(f => f.Parent = created);
                     moved.GetDirectories().ForEach(d => d.Parent = created);
                     created.GetFiles().AddRange(moved.GetFiles());
@@ -127,12 +127,12 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
 
             if (!ParseFile(path, out name, out directory))
             {
-                string[] tmp = path.TrimEnd('/').Split('/');
+                string[] parts = path.TrimEnd('/').Split('/');
                 // Recurses on the parent part of the path, up to the root.
-                if (tmp.Length == 1)
+                if (parts.Length == 1)
                     return Root;
-                Directory parent = GetDirectory(string.Join("/", tmp.Take(tmp.Length - 1)));
-                return parent.GetDirectory(tmp.Last());
+                Directory parent = GetDirectory(string.Join("/", parts.Take(parts.Length - 1)));
+                return parent.GetDirectory(parts.Last());
             }
 
             return null;
