@@ -235,7 +235,7 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         }
 
         /// <summary>
-        /// Existses the file.
+        /// Checks whether the file exists.
         /// </summary>
         /// <param name="name">The name.</param>
         public bool ExistsFile(string name)
@@ -268,7 +268,7 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         }
 
         /// <summary>
-        /// Existses the directory.
+        /// Checks whether the directory exists.
         /// </summary>
         /// <param name="name">The name.</param>
         public bool ExistsDirectory(string name)

@@ -79,7 +79,7 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         }
 
         /// <summary>
-        /// Existses the specified path.
+        /// Checks whether the specified path exists.
         /// </summary>
         /// <param name="path">The path.</param>
         public static bool Exists(string path)
