@@ -66,7 +66,7 @@ namespace DocumentFormat.OpenXml.Lite.Core.DocumentFS
         {
             // The directory is resolved now; a path ParseFile treats as a file makes GetDirectory
             // return null, leaving Parent null.
-            Parent = Core.DocumentFS.DocumentFS.GetDirectory(path);
+            Parent = DocumentFS.GetDirectory(path);
         }
 
         /// <summary>
