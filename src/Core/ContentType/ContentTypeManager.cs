@@ -110,11 +110,11 @@ namespace DocumentFormat.OpenXml.Lite.Core.ContentType
 
             using (MemoryStream stream = new MemoryStream())
             {
-                using (StreamWriter write = new StreamWriter(stream, Encoding.UTF8))
+                using (StreamWriter writer = new StreamWriter(stream, Encoding.UTF8))
                 {
                     // Passing Namespaces keeps the output free of the xsi and xsd declarations
                     // XmlSerializer adds otherwise.
-                    serializer.Serialize(write, this, this.Namespaces);
+                    serializer.Serialize(writer, this, this.Namespaces);
                     // ToArray is read inside the using block while the writer is still open; the
                     // serializer has flushed by then, and the array includes the UTF-8 byte order
                     // mark the StreamWriter writes.

@@ -79,9 +79,9 @@ namespace DocumentFormat.OpenXml.Lite.Core.Relationship
             namespaces.Add(string.Empty, URI.Relationships.GetDescription());
             using (MemoryStream stream = new MemoryStream())
             {
-                using (StreamWriter write = new StreamWriter(stream, Encoding.UTF8))
+                using (StreamWriter writer = new StreamWriter(stream, Encoding.UTF8))
                 {
-                    serializer.Serialize(write, this, namespaces);
+                    serializer.Serialize(writer, this, namespaces);
                     return stream.ToArray();
                 }
             }
