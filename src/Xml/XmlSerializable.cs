@@ -155,10 +155,9 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                         {
                                             foreach (var item in xmlList as ICollection)
                                             {
-                                                var i = item;
-                                                if (i is IOfficeElement)
+                                                if (item is IOfficeElement)
                                                 {
-                                                    (i as IOfficeElement).DocumentId = (this as IOfficeElement).DocumentId;
+                                                    (item as IOfficeElement).DocumentId = (this as IOfficeElement).DocumentId;
                                                 }
                                             }
                                         }
@@ -189,10 +188,9 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                                     {
                                         foreach (var item in xmlList as ICollection)
                                         {
-                                            var i = item;
-                                            if (i is IOfficeElement)
+                                            if (item is IOfficeElement)
                                             {
-                                                (i as IOfficeElement).DocumentId = (this as IOfficeElement).DocumentId;
+                                                (item as IOfficeElement).DocumentId = (this as IOfficeElement).DocumentId;
                                             }
                                         }
                                     }
