@@ -317,7 +317,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                     else
                     {
                         // Attributes in the xml namespace are written with the "xml" prefix.
-                        if(a.Namespace == "http://www.w3.org/XML/1998/namespace")
+                        if(a.Namespace == Namespace.XML)
                         {
                             if(value is double)
                             {
