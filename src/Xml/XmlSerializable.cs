@@ -359,8 +359,8 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                 }
                 else
                 {
-                    var attr2 = prop.GetCustomAttributes(typeof(XmlElementAttribute), false);
-                    if (attr2.Length > 0)
+                    var elementAttr = prop.GetCustomAttributes(typeof(XmlElementAttribute), false);
+                    if (elementAttr.Length > 0)
                     {
                         var value = prop.GetValue(this, null);
 
@@ -377,7 +377,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                         // is not its items' is written inside that wrapper element.
                         if (value is ICollection && value is IXmlSerializable)
                         {
-                            var e = attr2[0] as XmlElementAttribute;
+                            var e = elementAttr[0] as XmlElementAttribute;
                             var items = value.GetType().GetGenericArguments()[0];
                             var itemRoot = items.GetCustomAttributes(typeof(XmlRootAttribute), false);
                             bool wrapper = !string.IsNullOrEmpty(e.ElementName) && (items.IsInterface || (itemRoot.Length > 0 && (itemRoot[0] as XmlRootAttribute).ElementName != e.ElementName));
@@ -401,7 +401,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                         }
                         else
                         {
-                            var e = attr2[0] as XmlElementAttribute;
+                            var e = elementAttr[0] as XmlElementAttribute;
                             var elementName = e.ElementName;
                             if (elementName == null || elementName == string.Empty)
                             {
@@ -425,8 +425,8 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                     }
                     else
                     {
-                        var attr3 = prop.GetCustomAttributes(typeof(XmlTextAttribute), false);
-                        if(attr3.Length > 0)
+                        var textAttr = prop.GetCustomAttributes(typeof(XmlTextAttribute), false);
+                        if(textAttr.Length > 0)
                         {
                             var value = prop.GetValue(this, null);
                             if (value == null)
