@@ -40,7 +40,7 @@ namespace DocumentFormat.OpenXml.Lite.Xml
                     // An optional attribute that is absent or empty leaves the property at its
                     // current value; a required one that is absent reaches the parsers below with
                     // null, where the numeric parses throw.
-                    if (optional.Length > 0 && (value == null || value.ToString() == string.Empty))
+                    if (optional.Length > 0 && (value == null || value == string.Empty))
                     {
                         continue;
                     }
