@@ -28,25 +28,25 @@ namespace DocumentFormat.OpenXml.Lite.Xml
         /// </summary>
         public void ReadXml(XmlReader reader)
         {
-            var r1 = reader.ReadSubtree();
-            r1.Read();
-            var type = ItemType(r1.LocalName);
+            var subtree = reader.ReadSubtree();
+            subtree.Read();
+            var type = ItemType(subtree.LocalName);
             if (type != null)
             {
-                ReadItem(r1, type);
+                ReadItem(subtree, type);
                 return;
             }
-            while (r1.Read())
+            while (subtree.Read())
             {
-                if (r1.NodeType != XmlNodeType.Element || r1.Depth != 1)
+                if (subtree.NodeType != XmlNodeType.Element || subtree.Depth != 1)
                     continue;
                 // Elements that are no item of this list are dropped.
-                type = ItemType(r1.LocalName);
+                type = ItemType(subtree.LocalName);
                 if (type == null)
                     continue;
-                var r = r1.ReadSubtree();
-                r.Read();
-                ReadItem(r, type);
+                var itemReader = subtree.ReadSubtree();
+                itemReader.Read();
+                ReadItem(itemReader, type);
             }
         }
 
