@@ -17,12 +17,12 @@ namespace DocumentFormat.OpenXml.Lite.Extensions.WordprocessingML {
         /// embedding.
         /// </summary>
         public static String AddWorkbookFor(this Document doc, ISerializable obj, Workbook wb, String filename) {
-            DocumentFormat.OpenXml.Lite.Shared.Embedding embedding = null;
+            Embedding embedding = null;
             // The bytes are copied out with ToArray before the stream is disposed, so the
             // embedding keeps its own array.
             using (MemoryStream reader = new MemoryStream()) {
                 wb.Save(reader);
-                embedding = new DocumentFormat.OpenXml.Lite.Shared.Embedding(reader.ToArray(), filename);
+                embedding = new Embedding(reader.ToArray(), filename);
             }
             // The default content type ties the xlsx extension to the spreadsheet MIME type so the
             // package declares the embedded part.
