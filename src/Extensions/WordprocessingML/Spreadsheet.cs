@@ -20,9 +20,9 @@ namespace DocumentFormat.OpenXml.Lite.Extensions.WordprocessingML {
             Embedding embedding = null;
             // The bytes are copied out with ToArray before the stream is disposed, so the
             // embedding keeps its own array.
-            using (MemoryStream reader = new MemoryStream()) {
-                wb.Save(reader);
-                embedding = new Embedding(reader.ToArray(), filename);
+            using (MemoryStream stream = new MemoryStream()) {
+                wb.Save(stream);
+                embedding = new Embedding(stream.ToArray(), filename);
             }
             // The default content type ties the xlsx extension to the spreadsheet MIME type so the
             // package declares the embedded part.
