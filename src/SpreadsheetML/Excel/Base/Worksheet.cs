@@ -196,14 +196,14 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Base
         /// Gets the drawing which belongs to this sheet.
         /// </summary>
         [XmlIgnore]
-        public DocumentFormat.OpenXml.Lite.SpreadsheetML.Drawing.WorksheetDrawing DrawingElement
+        public WorksheetDrawing DrawingElement
         {
             // Resolves the drawing through the owning document found by DocumentId, using the
             // relationship id stored on Drawing, so DocumentId and Drawing must both be set before
             // this is read.
             get
             {
-                return DocumentManager.Instance.FindDocument<SpreadsheetDocument>(this.DocumentId).FindElementFor<DocumentFormat.OpenXml.Lite.SpreadsheetML.Drawing.WorksheetDrawing>(this, this.Drawing.RelationshipId);
+                return DocumentManager.Instance.FindDocument<SpreadsheetDocument>(this.DocumentId).FindElementFor<WorksheetDrawing>(this, this.Drawing.RelationshipId);
             }
         }
 
@@ -211,7 +211,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Base
         /// Creates a drawing for this worksheet.
         /// </summary>
         /// <returns>Is the created drawing</returns>
-        public DocumentFormat.OpenXml.Lite.SpreadsheetML.Drawing.WorksheetDrawing CreateDrawing()
+        public WorksheetDrawing CreateDrawing()
         {
             // The owning document creates the drawing part and its relationship id; this sheet
             // only keeps a Drawing element that points at that id.
