@@ -78,7 +78,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
         {
             get
             {
-                if (Cells.FirstOrDefault(r => r.Index == i) is Cell cell)
+                if (Cells.FirstOrDefault(c => c.Index == i) is Cell cell)
                     return cell;
 
                 // Position fallback only applies when no cell carries Index i, so i may name a
@@ -92,7 +92,7 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.WorksheetElements
             {
                 // Assignment copies into the found cell instead of replacing it, keeping its list
                 // slot and Parent.
-                if(Cells.FirstOrDefault(r => r.Index == i) is Cell cell)
+                if(Cells.FirstOrDefault(c => c.Index == i) is Cell cell)
                     cell.Copy(value);
                 else if (Cells.Count > i)
                     Cells[i].Copy(value);
