@@ -293,10 +293,10 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Base
             {
                 this.ColumnInformations = new XmlList<ColumnInformation>();
             }
-            ColumnInformation colinfos = new ColumnInformation();
-            this.ColumnInformations.Add(colinfos);
+            ColumnInformation columnInformation = new ColumnInformation();
+            this.ColumnInformations.Add(columnInformation);
 
-            return colinfos;
+            return columnInformation;
         }
 
         /// <summary>
