@@ -77,37 +77,37 @@ namespace DocumentFormat.OpenXml.Lite.SpreadsheetML.Excel.Table
 
             // XmlSerializer throws InvalidOperationException when the root is not a "table"
             // element in the main namespace, or when the content is not well-formed.
-            var st = xmlSerializer.Deserialize(reader) as Table;
+            var loaded = xmlSerializer.Deserialize(reader) as Table;
 
             // The collections and child objects are assigned by reference from the freshly built
             // instance, not cloned.
-            AutoFilter = st.AutoFilter;
-            Comment = st.Comment;
-            ConnectionId = st.ConnectionId;
-            DataAreaFormatId = st.DataAreaFormatId;
-            DataStyleName = st.DataStyleName;
-            DisplayName = st.DisplayName;
-            ExtensionList = st.ExtensionList;
-            HeaderRowBorderFormatId = st.HeaderRowBorderFormatId;
-            HeaderRowCellStyle = st.HeaderRowCellStyle;
-            HeaderRowCount = st.HeaderRowCount;
-            HeaderRowFormatId = st.HeaderRowFormatId;
-            Id = st.Id;
-            InertRowShift = st.InertRowShift;
-            InsertRow = st.InsertRow;
-            Name = st.Name;
-            Published = st.Published;
-            Reference = st.Reference;
-            SortState = st.SortState;
-            TableBorderFormatId = st.TableBorderFormatId;
-            TableColumns = st.TableColumns;
-            TableStyleInfo = st.TableStyleInfo;
-            TableType = st.TableType;
-            TotalsRowBorderFormatId = st.TotalsRowBorderFormatId;
-            TotalsRowCount = st.TotalsRowCount;
-            TotalsRowFormatId = st.TotalsRowFormatId;
-            TotalsRowShown = st.TotalsRowShown;
-            TotalsRowStyle = st.TotalsRowStyle;
+            AutoFilter = loaded.AutoFilter;
+            Comment = loaded.Comment;
+            ConnectionId = loaded.ConnectionId;
+            DataAreaFormatId = loaded.DataAreaFormatId;
+            DataStyleName = loaded.DataStyleName;
+            DisplayName = loaded.DisplayName;
+            ExtensionList = loaded.ExtensionList;
+            HeaderRowBorderFormatId = loaded.HeaderRowBorderFormatId;
+            HeaderRowCellStyle = loaded.HeaderRowCellStyle;
+            HeaderRowCount = loaded.HeaderRowCount;
+            HeaderRowFormatId = loaded.HeaderRowFormatId;
+            Id = loaded.Id;
+            InertRowShift = loaded.InertRowShift;
+            InsertRow = loaded.InsertRow;
+            Name = loaded.Name;
+            Published = loaded.Published;
+            Reference = loaded.Reference;
+            SortState = loaded.SortState;
+            TableBorderFormatId = loaded.TableBorderFormatId;
+            TableColumns = loaded.TableColumns;
+            TableStyleInfo = loaded.TableStyleInfo;
+            TableType = loaded.TableType;
+            TotalsRowBorderFormatId = loaded.TotalsRowBorderFormatId;
+            TotalsRowCount = loaded.TotalsRowCount;
+            TotalsRowFormatId = loaded.TotalsRowFormatId;
+            TotalsRowShown = loaded.TotalsRowShown;
+            TotalsRowStyle = loaded.TotalsRowStyle;
         }
 
         #endregion
