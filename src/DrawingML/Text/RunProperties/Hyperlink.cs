@@ -17,7 +17,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         private string _targetFrame;
         private string _tooltip;
         private bool? _history;
-        private bool? _higlightClick;
+        private bool? _highlightClick;
         private bool? _endSound;
         private Sound _hyperlinkSound;
         private ExtensionList _extensionList;
@@ -123,11 +123,11 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
         {
             get
             {
-                return _higlightClick;
+                return _highlightClick;
             }
             set
             {
-                _higlightClick = value;
+                _highlightClick = value;
             }
         }
 
