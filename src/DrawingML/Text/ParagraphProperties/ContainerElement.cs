@@ -72,17 +72,17 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	public class Blend : XmlSerializable, IContainerElement, IBlipElement
 	{
 		/// <summary>
-		/// The field and property are named for a radius but hold a blend mode, written to the
+		/// The Radius property is named for a radius but holds a blend mode, written to the
 		/// attribute "blend".
 		/// </summary>
-		private ST_BlendMode _rad;
+		private ST_BlendMode _blend;
 		private Container _container;
 
 		[XmlAttribute("blend", Form = XmlSchemaForm.Qualified)]
 		public ST_BlendMode Radius
 		{
-			get { return _rad; }
-			set { _rad = value; }
+			get { return _blend; }
+			set { _blend = value; }
 		}
 
 		/// <summary>
@@ -101,15 +101,15 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.ParagraphProperties
 	public class Fill : XmlSerializable, IContainerElement, IBlipElement
 	{
 		/// <summary>
-		/// Despite its name, this holds a fill property, not a Container.
+		/// Despite its name, the Container property holds a fill property, not a Container.
 		/// </summary>
-		private IFillProperty _container;
+		private IFillProperty _fill;
 
 		[XmlElement("", Namespace = DrawingMLConsts.DrawingNamespaceURI)]
 		public IFillProperty Container
 		{
-			get { return _container; }
-			set { _container = value; }
+			get { return _fill; }
+			set { _fill = value; }
 		}
 	}
 
