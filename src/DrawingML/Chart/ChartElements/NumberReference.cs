@@ -18,7 +18,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements
         #region Private Fields
 
         private SimpleText referenceFormula;
-        private NumberLiteral numLit;
+        private NumberLiteral numberCache;
         private ExtensionList extensionList;
 
         #endregion
@@ -43,8 +43,8 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Chart.ChartElements
         [Optional]
         public NumberLiteral NumberCache
         {
-            get { return this.numLit; }
-            set { this.numLit = value; }
+            get { return this.numberCache; }
+            set { this.numberCache = value; }
         }
 
         [XmlElement("extLst", Namespace = NamespaceConstants.CHART_NAMESPACE)]
