@@ -50,9 +50,6 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text
         [XmlElement("bevelB", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
         public Bevel BottomBevel { get; set; }
 
-        /// <summary>
-        /// Uses System.Drawing.Color, a struct, so it always has a value and is never null.
-        /// </summary>
         [Optional]
         [XmlElement("extrusionClr", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
         public Color ExtrusionColor { get; set; }

@@ -15,8 +15,7 @@ namespace DocumentFormat.OpenXml.Lite.DrawingML.Text
     public class Style : XmlSerializable
     {
         /// <summary>
-        /// The references are typed as System.Drawing.Color, a value type, so they have no null
-        /// state and none of them is marked Optional.
+        /// None of the references is marked Optional.
         /// </summary>
         [XmlElement("lnRef", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
         public Color LineReference { get; set; }

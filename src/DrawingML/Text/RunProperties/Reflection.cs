@@ -7,8 +7,7 @@ using System.Xml.Serialization;
 namespace DocumentFormat.OpenXml.Lite.DrawingML.Text.RunProperties
 {
     /// <summary>
-    /// Reflection effect for text. The class lives in the file Reflaction.cs, but the type is named
-    /// Reflection.
+    /// Reflection effect for text.
     /// </summary>
     [XmlRoot("reflection", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/main")]
     public class Reflection : XmlSerializable, IContainerElement
