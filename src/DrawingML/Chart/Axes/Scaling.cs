@@ -33,7 +33,7 @@ public class Scaling : XmlSerializable
     }
 
     /// <summary>
-    /// Max and min are independent optional values. The shown code does not check that max is
+    /// Max and min are independent optional values. Nothing here checks that max is
     /// greater than min.
     /// </summary>
     [Optional]

@@ -149,7 +149,7 @@ public class SeriesAxis : XmlSerializable, IAxis
     }
 
     /// <summary>
-    /// Label skip interval. Zero is not rejected by the shown code.
+    /// Label skip interval. Zero is not rejected here.
     /// </summary>
     [XmlElement("tickLblSkip", Namespace = "http://schemas.openxmlformats.org/drawingml/2006/chart")]
     [Optional]
