@@ -193,7 +193,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             string parentName = parent.Name;
             // When no _rels folder exists yet it is created together with the .rels file.
             if (!parent.Parent.ExistsDirectory("_rels"))
-                CreateRelationsipFile(parent.Parent, parentName + ".rels");
+                CreateRelationshipFile(parent.Parent, parentName + ".rels");
             else if (!parent.Parent.ExistsFile(@"_rels/" + parentName + ".rels"))
             {
                 var r = new RelationshipManager();
@@ -215,7 +215,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             ContentTypeManager.CreatOverride(Core.ContentType.ContentType.WordStyle, styl);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
+                CreateRelationshipFile(root.GetDirectory("word"), "document.xml.rels");
             }
             File relsF = root.GetFile(@"word/_rels/document.xml.rels");
             RelationshipManager rels = relsF.Object as RelationshipManager;
@@ -234,7 +234,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             // method runs first.
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
+                CreateRelationshipFile(root.GetDirectory("word"), "document.xml.rels");
             }
             File relsF = root.GetFile(@"word/_rels/document.xml.rels");
             RelationshipManager rels = relsF.Object as RelationshipManager;
@@ -253,7 +253,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             ContentTypeManager.CreatOverride(Core.ContentType.ContentType.WordFooter, footerF);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
+                CreateRelationshipFile(root.GetDirectory("word"), "document.xml.rels");
             }
             File relsF = root.GetFile(@"word/_rels/document.xml.rels");
             RelationshipManager rels = relsF.Object as RelationshipManager;
@@ -273,7 +273,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             ContentTypeManager.CreatOverride(Core.ContentType.ContentType.Chart, chartF);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
+                CreateRelationshipFile(root.GetDirectory("word"), "document.xml.rels");
             }
             File relsF = root.GetFile(@"word/_rels/document.xml.rels");
             RelationshipManager rels = relsF.Object as RelationshipManager;
@@ -297,7 +297,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             string parentName = root.GetDirectory("word").GetFiles().FirstOrDefault(f => f.Object == obj).Name;
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), parentName + ".rels");
+                CreateRelationshipFile(root.GetDirectory("word"), parentName + ".rels");
             }
             else if (!root.ExistsFile(@"word/_rels/" + parentName + ".rels"))
             {
@@ -314,7 +314,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
         /// Creates a _rels subfolder holding a new, empty relationship file and tracks its manager
         /// alongside the others.
         /// </summary>
-        private void CreateRelationsipFile(Directory dir, string fileName)
+        private void CreateRelationshipFile(Directory dir, string fileName)
         {
             var relManager = new RelationshipManager();
             RelationshipManagers.Add(relManager);
