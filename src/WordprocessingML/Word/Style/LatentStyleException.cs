@@ -19,18 +19,18 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         /// <summary>
         /// The name is the only attribute here without the Optional mark.
         /// </summary>
-        string bpc;
-        ST_OnOff? bpd;
-        int? bpe;
-        ST_OnOff? bpf;
-        ST_OnOff? bpg;
-        ST_OnOff? bph;
+        string name;
+        ST_OnOff? locked;
+        int? uiPriority;
+        ST_OnOff? semiHidden;
+        ST_OnOff? unhideWhenUsed;
+        ST_OnOff? qFormat;
 
         [XmlAttribute( "name", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public string Name
         {
-            get { return bpc; }
-            set { bpc = value; }
+            get { return name; }
+            set { name = value; }
         }
 
         /// <summary>
@@ -41,32 +41,32 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         [XmlAttribute( "locked", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_OnOff? Locked
         {
-            get { return bpd; }
-            set { bpd = value; }
+            get { return locked; }
+            set { locked = value; }
         }
 
         [Optional]
         [XmlAttribute( "uiPriority", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public int? UiPriority
         {
-            get { return bpe; }
-            set { bpe = value; }
+            get { return uiPriority; }
+            set { uiPriority = value; }
         }
 
         [Optional]
         [XmlAttribute( "semiHidden", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_OnOff? SemiHidden
         {
-            get { return bpf; }
-            set { bpf = value; }
+            get { return semiHidden; }
+            set { semiHidden = value; }
         }
 
         [Optional]
         [XmlAttribute( "unhideWhenUsed", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_OnOff? UnhideWhenUsed
         {
-            get { return bpg; }
-            set { bpg = value; }
+            get { return unhideWhenUsed; }
+            set { unhideWhenUsed = value; }
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         [XmlAttribute( "qFormat", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_OnOff? QFormat
         {
-            get { return bph; }
-            set { bph = value; }
+            get { return qFormat; }
+            set { qFormat = value; }
         }
     }
 }

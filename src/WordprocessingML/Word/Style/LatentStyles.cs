@@ -19,52 +19,52 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         /// Every attribute is nullable and Optional. A null value means the attribute is not set
         /// here.
         /// </summary>
-        ST_OnOff? bpi;
-        int? bpj;
-        ST_OnOff? bpk;
-        ST_OnOff? bpl;
-        ST_OnOff? bpm;
-        int? bpn;
-        XmlList<LatentStyleException> bpo;
+        ST_OnOff? defaultLockedState;
+        int? defaultUiPriority;
+        ST_OnOff? defaultSemiHidden;
+        ST_OnOff? defaultUnhideWhenUsed;
+        ST_OnOff? defaultQFormat;
+        int? count;
+        XmlList<LatentStyleException> exceptions;
 
         [Optional]
         [XmlAttribute( "defLockedState", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_OnOff? DefaultLockedState
         {
-            get { return bpi; }
-            set { bpi = value; }
+            get { return defaultLockedState; }
+            set { defaultLockedState = value; }
         }
 
         [Optional]
         [XmlAttribute( "defUIPriority", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public int? DefaultUiPriority
         {
-            get { return bpj; }
-            set { bpj = value; }
+            get { return defaultUiPriority; }
+            set { defaultUiPriority = value; }
         }
 
         [Optional]
         [XmlAttribute( "defSemiHidden", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_OnOff? DefaultSemiHidden
         {
-            get { return bpk; }
-            set { bpk = value; }
+            get { return defaultSemiHidden; }
+            set { defaultSemiHidden = value; }
         }
 
         [Optional]
         [XmlAttribute( "defUnhideWhenUsed", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_OnOff? DefaultUnhideWhenUsed
         {
-            get { return bpl; }
-            set { bpl = value; }
+            get { return defaultUnhideWhenUsed; }
+            set { defaultUnhideWhenUsed = value; }
         }
 
         [Optional]
         [XmlAttribute( "defQFormat", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_OnOff? DefaultQFormat
         {
-            get { return bpm; }
-            set { bpm = value; }
+            get { return defaultQFormat; }
+            set { defaultQFormat = value; }
         }
 
         /// <summary>
@@ -75,8 +75,8 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         [XmlAttribute( "count", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public int? Count
         {
-            get { return bpn; }
-            set { bpn = value; }
+            get { return count; }
+            set { count = value; }
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
         /// around them.
         /// </summary>
         [XmlElement( "lsdException", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public XmlList<LatentStyleException> Exceptions { get { return bpo; } set { bpo = value; } }
+        public XmlList<LatentStyleException> Exceptions { get { return exceptions; } set { exceptions = value; } }
 
         public LatentStyles()
             : base()
