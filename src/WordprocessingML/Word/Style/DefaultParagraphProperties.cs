@@ -14,10 +14,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
     public class DefaultParagraphProperties
         : XmlSerializable
     {
-        Base.ParagraphProperties bpb;
+        Base.ParagraphProperties paragraphProperties;
 
         [XmlElement( "pPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public Base.ParagraphProperties ParagraphProperties { get { return bpb; } set { bpb = value; } }
+        public Base.ParagraphProperties ParagraphProperties { get { return paragraphProperties; } set { paragraphProperties = value; } }
 
         public DefaultParagraphProperties()
             : base()

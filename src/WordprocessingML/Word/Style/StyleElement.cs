@@ -23,66 +23,66 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
     public class StyleElement
         : XmlSerializable
     {
-        ST_StyleType? bpp;
-        string bpq;
-        ST_OnOff? bpr;
-        ST_OnOff? bps;
-        Base.RunProperties bpt;
-        Base.ParagraphProperties bpu;
-        TableProperties bpv;
-        TableRowProperties bpw;
-        TableCellProperties bpx;
-        XmlList<IStyleElement> bpy;
-        XmlList<TableStyleProperties> bpz;
+        ST_StyleType? styleType;
+        string styleId;
+        ST_OnOff? defaultStyle;
+        ST_OnOff? customStyle;
+        Base.RunProperties runProperties;
+        Base.ParagraphProperties paragraphProperties;
+        TableProperties tableProperties;
+        TableRowProperties tableRowProperties;
+        TableCellProperties tableCellProperties;
+        XmlList<IStyleElement> styleElements;
+        XmlList<TableStyleProperties> tableStyleElements;
 
         [Optional]
         [XmlAttribute( "type", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         public ST_StyleType? StyleType
         {
-            get { return bpp; }
-            set { bpp = value; }
+            get { return styleType; }
+            set { styleType = value; }
         }
 
         [XmlAttribute( "styleId", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
         [Optional]
         public string StyleId
         {
-            get { return bpq; }
-            set { bpq = value; }
+            get { return styleId; }
+            set { styleId = value; }
         }
 
         [Optional]
         [XmlAttribute( "default", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
-        public ST_OnOff? DefaultStyle { get { return bpr; } set { bpr = value; } }
+        public ST_OnOff? DefaultStyle { get { return defaultStyle; } set { defaultStyle = value; } }
 
         [Optional]
         [XmlAttribute( "customStyle", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
-        public ST_OnOff? CustomStyle { get { return bps; } set { bps = value; } }
+        public ST_OnOff? CustomStyle { get { return customStyle; } set { customStyle = value; } }
 
         [XmlElement( "rPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public Base.RunProperties RunProperties { get { return bpt; } set { bpt = value; } }
+        public Base.RunProperties RunProperties { get { return runProperties; } set { runProperties = value; } }
 
         [XmlElement( "pPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public Base.ParagraphProperties ParagraphProperties { get { return bpu; } set { bpu = value; } }
+        public Base.ParagraphProperties ParagraphProperties { get { return paragraphProperties; } set { paragraphProperties = value; } }
 
         [XmlElement( "tblPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public TableProperties TableProperties { get { return bpv; } set { bpv = value; } }
+        public TableProperties TableProperties { get { return tableProperties; } set { tableProperties = value; } }
 
         [XmlElement( "trPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public TableRowProperties TableRowProperties { get { return bpw; } set { bpw = value; } }
+        public TableRowProperties TableRowProperties { get { return tableRowProperties; } set { tableRowProperties = value; } }
 
         [XmlElement( "tcPr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public TableCellProperties TableCellProperties { get { return bpx; } set { bpx = value; } }
+        public TableCellProperties TableCellProperties { get { return tableCellProperties; } set { tableCellProperties = value; } }
 
         /// <summary>
         /// The empty element name takes each setting's own element name. The one-per-type rule is
         /// kept by the Changing handler below.
         /// </summary>
         [XmlElement( "" )]
-        public XmlList<IStyleElement> StyleElements { get { return bpy; } set { bpy = value; } }
+        public XmlList<IStyleElement> StyleElements { get { return styleElements; } set { styleElements = value; } }
 
         [XmlElement( "tblStylePr", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main" )]
-        public XmlList<TableStyleProperties> TableStyleElements { get { return bpz; } set { bpz = value; } }
+        public XmlList<TableStyleProperties> TableStyleElements { get { return tableStyleElements; } set { tableStyleElements = value; } }
 
         /// <summary>
         /// Table styles may hold many conditional blocks, so this adds a new one every time and
