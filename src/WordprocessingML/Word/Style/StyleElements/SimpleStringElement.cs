@@ -16,10 +16,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style.StyleElements
     public abstract class SimpleStringElement
         : XmlSerializable, IStyleElement, ICopyable
     {
-        string bqa;
+        string val;
 
         [XmlAttribute( "val", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
-        public string Value { get { return bqa; } set { bqa = value; } }
+        public string Value { get { return val; } set { val = value; } }
 
         /// <summary>
         /// Copies only from another string-valued setting. Any other object is silently ignored,

@@ -14,12 +14,12 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style.StyleElements
     public abstract class SimpleSwitchElement
         : XmlSerializable, IStyleElement, ICopyable
     {
-        ST_OnOff? bqb;
+        ST_OnOff? val;
 
 
         [Optional]
         [XmlAttribute( "val", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
-        public ST_OnOff? Value { get { return bqb; } set { bqb = value; } }
+        public ST_OnOff? Value { get { return val; } set { val = value; } }
 
         /// <summary>
         /// Copies only from another switch setting. Other types, and null, leave this element

@@ -15,10 +15,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style.StyleElements
     public class UiPriority
         : XmlSerializable, IStyleElement, ICopyable
     {
-        int bqc;
+        int val;
 
         [XmlAttribute( "val", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main", Form = XmlSchemaForm.Qualified )]
-        public int Value { get { return bqc; } set { bqc = value; } }
+        public int Value { get { return val; } set { val = value; } }
         public UiPriority()
             : base() { }
         public UiPriority( int value )
