@@ -91,7 +91,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Style
             {
                 // The new element itself is stored, not a copy, so later changes to it show up in
                 // these defaults.
-                this.DefParagraphProperties.ParagraphProperties.Properties.Add((element as IParagraphPropElement));
+                this.DefParagraphProperties.ParagraphProperties.Properties.Add(element);
                 return true;
             }
             else
