@@ -168,12 +168,12 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             File doc = word.CreateFile("document.xml", Document);
 
             var relManager = new RelationshipManager();
-            File rel = rels.CreateFile(".rels", relManager);
+            rels.CreateFile(".rels", relManager);
             relManager.CreateRelationship(RelationshipURI.OfficeDocument, doc);
             RelationshipManagers.Add(relManager);
 
             ContentTypeManager = new ContentTypeManager();
-            File cont = root.CreateFile("[Content_Types].xml", ContentTypeManager);
+            root.CreateFile("[Content_Types].xml", ContentTypeManager);
             ContentTypeManager.CreateDefault(Core.ContentType.ContentType.Xml, ExtensionType.Xml);
             ContentTypeManager.CreateDefault(Core.ContentType.ContentType.Rels, ExtensionType.Rels);
             ContentTypeManager.CreatOverride(Core.ContentType.ContentType.OfficeWord, doc);
@@ -196,8 +196,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
                 CreateRelationshipFile(parent.Parent, parentName + ".rels");
             else if (!parent.Parent.ExistsFile(@"_rels/" + parentName + ".rels"))
             {
-                var r = new RelationshipManager();
-                parent.Parent.CreateFile(@"_rels/" + parentName + ".rels", r);
+                parent.Parent.CreateFile(@"_rels/" + parentName + ".rels", new RelationshipManager());
             }
             File relF = parent.Parent.GetFile(@"_rels/" + parentName + ".rels");
             RelationshipManager rel = relF.Object as RelationshipManager;
@@ -301,8 +300,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             }
             else if (!root.ExistsFile(@"word/_rels/" + parentName + ".rels"))
             {
-                var r = new RelationshipManager();
-                root.CreateFile(@"word/_rels/" + parentName + ".rels", r);
+                root.CreateFile(@"word/_rels/" + parentName + ".rels", new RelationshipManager());
             }
             File relF = root.GetFile(@"word/_rels/" + parentName + ".rels");
             RelationshipManager rel = relF.Object as RelationshipManager;
@@ -319,7 +317,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             var relManager = new RelationshipManager();
             RelationshipManagers.Add(relManager);
             Directory rels = dir.CreateDirectory("_rels");
-            File rel = rels.CreateFile(fileName, relManager);
+            rels.CreateFile(fileName, relManager);
         }
     }
 }
