@@ -61,12 +61,12 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML.Word.Table.CellProperties
             get { return topLeft2BottomRight; }
             set { topLeft2BottomRight = value; }
         }
-        private BorderDefinition topRigth2BottomLeft;
+        private BorderDefinition topRight2BottomLeft;
         [XmlElement("tr2bl", Namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
         public BorderDefinition TopRigth2BottomLeft
         {
-            get { return topRigth2BottomLeft; }
-            set { topRigth2BottomLeft = value; }
+            get { return topRight2BottomLeft; }
+            set { topRight2BottomLeft = value; }
         }
 
         public Borders()
