@@ -168,12 +168,12 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             File doc = word.CreateFile("document.xml", Document);
 
             var relManager = new RelationshipManager();
-            File rel = rels.CreateFile(".rels", relManager);
+            rels.CreateFile(".rels", relManager);
             relManager.CreateRelationship(RelationshipURI.OfficeDocument, doc);
             RelationshipManagers.Add(relManager);
 
             ContentTypeManager = new ContentTypeManager();
-            File cont = root.CreateFile("[Content_Types].xml", ContentTypeManager);
+            root.CreateFile("[Content_Types].xml", ContentTypeManager);
             ContentTypeManager.CreateDefault(Core.ContentType.ContentType.Xml, ExtensionType.Xml);
             ContentTypeManager.CreateDefault(Core.ContentType.ContentType.Rels, ExtensionType.Rels);
             ContentTypeManager.CreateOverride(Core.ContentType.ContentType.OfficeWord, doc);
@@ -193,11 +193,10 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             string parentName = parent.Name;
             // When no _rels folder exists yet it is created together with the .rels file.
             if (!parent.Parent.ExistsDirectory("_rels"))
-                CreateRelationsipFile(parent.Parent, parentName + ".rels");
+                CreateRelationshipFile(parent.Parent, parentName + ".rels");
             else if (!parent.Parent.ExistsFile(@"_rels/" + parentName + ".rels"))
             {
-                var r = new RelationshipManager();
-                parent.Parent.CreateFile(@"_rels/" + parentName + ".rels", r);
+                parent.Parent.CreateFile(@"_rels/" + parentName + ".rels", new RelationshipManager());
             }
             File relF = parent.Parent.GetFile(@"_rels/" + parentName + ".rels");
             RelationshipManager rel = relF.Object as RelationshipManager;
@@ -215,7 +214,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             ContentTypeManager.CreateOverride(Core.ContentType.ContentType.WordStyle, styl);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
+                CreateRelationshipFile(root.GetDirectory("word"), "document.xml.rels");
             }
             File relsF = root.GetFile(@"word/_rels/document.xml.rels");
             RelationshipManager rels = relsF.Object as RelationshipManager;
@@ -234,7 +233,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             // method runs first.
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
+                CreateRelationshipFile(root.GetDirectory("word"), "document.xml.rels");
             }
             File relsF = root.GetFile(@"word/_rels/document.xml.rels");
             RelationshipManager rels = relsF.Object as RelationshipManager;
@@ -253,7 +252,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             ContentTypeManager.CreateOverride(Core.ContentType.ContentType.WordFooter, footerF);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
+                CreateRelationshipFile(root.GetDirectory("word"), "document.xml.rels");
             }
             File relsF = root.GetFile(@"word/_rels/document.xml.rels");
             RelationshipManager rels = relsF.Object as RelationshipManager;
@@ -273,7 +272,7 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             ContentTypeManager.CreateOverride(Core.ContentType.ContentType.Chart, chartF);
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), "document.xml.rels");
+                CreateRelationshipFile(root.GetDirectory("word"), "document.xml.rels");
             }
             File relsF = root.GetFile(@"word/_rels/document.xml.rels");
             RelationshipManager rels = relsF.Object as RelationshipManager;
@@ -297,12 +296,11 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
             string parentName = root.GetDirectory("word").GetFiles().FirstOrDefault(f => f.Object == obj).Name;
             if (!root.ExistsDirectory(@"word/_rels"))
             {
-                CreateRelationsipFile(root.GetDirectory("word"), parentName + ".rels");
+                CreateRelationshipFile(root.GetDirectory("word"), parentName + ".rels");
             }
             else if (!root.ExistsFile(@"word/_rels/" + parentName + ".rels"))
             {
-                var r = new RelationshipManager();
-                root.CreateFile(@"word/_rels/" + parentName + ".rels", r);
+                root.CreateFile(@"word/_rels/" + parentName + ".rels", new RelationshipManager());
             }
             File relF = root.GetFile(@"word/_rels/" + parentName + ".rels");
             RelationshipManager rel = relF.Object as RelationshipManager;
@@ -314,12 +312,12 @@ namespace DocumentFormat.OpenXml.Lite.WordprocessingML
         /// Creates a _rels subfolder holding a new, empty relationship file and tracks its manager
         /// alongside the others.
         /// </summary>
-        private void CreateRelationsipFile(Directory dir, string fileName)
+        private void CreateRelationshipFile(Directory dir, string fileName)
         {
             var relManager = new RelationshipManager();
             RelationshipManagers.Add(relManager);
             Directory rels = dir.CreateDirectory("_rels");
-            File rel = rels.CreateFile(fileName, relManager);
+            rels.CreateFile(fileName, relManager);
         }
     }
 }
